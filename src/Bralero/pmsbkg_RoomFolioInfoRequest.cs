@@ -1,0 +1,32 @@
+namespace Bralero {
+    using System.ServiceModel;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [MessageContractAttribute(WrapperName="pmsbkg_RoomFolioInfo", WrapperNamespace="http://tempuri.org/RLXSOAP19/RLXSOAP19", IsWrapped=true)]
+    public class pmsbkg_RoomFolioInfoRequest {
+        
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/RLXSOAP19/RLXSOAP19", Order=0)]
+        public string SessionID;
+        
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/RLXSOAP19/RLXSOAP19", Order=1)]
+        public epmsbkg_RoomFolioInfoReq_RetrievalMethod RetrievalMethod;
+        
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/RLXSOAP19/RLXSOAP19", Order=2)]
+        public string RetrievalParameter;
+        
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/RLXSOAP19/RLXSOAP19", Order=3)]
+        public cpmsbkg_RoomFolioInfo RoomFolioInfo;
+        
+        public pmsbkg_RoomFolioInfoRequest() {
+        }
+        
+        public pmsbkg_RoomFolioInfoRequest(string SessionID, epmsbkg_RoomFolioInfoReq_RetrievalMethod RetrievalMethod, string RetrievalParameter, cpmsbkg_RoomFolioInfo RoomFolioInfo) {
+            this.SessionID = SessionID;
+            this.RetrievalMethod = RetrievalMethod;
+            this.RetrievalParameter = RetrievalParameter;
+            this.RoomFolioInfo = RoomFolioInfo;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace Bralero
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="pmsprf_SendProfilePassword", WrapperNamespace="http://tempuri.org/RLXSOAP19/RLXSOAP19", IsWrapped=true)]
+    public partial class pmsprf_SendProfilePasswordRequest
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/RLXSOAP19/RLXSOAP19", Order=0)]
+        public string SessionID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/RLXSOAP19/RLXSOAP19", Order=1)]
+        public string EmailAddress;
+        
+        public pmsprf_SendProfilePasswordRequest()
+        {
+        }
+        
+        public pmsprf_SendProfilePasswordRequest(string SessionID, string EmailAddress)
+        {
+            this.SessionID = SessionID;
+            this.EmailAddress = EmailAddress;
+        }
+    }
+}

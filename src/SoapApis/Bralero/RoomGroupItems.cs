@@ -1,0 +1,25 @@
+namespace SoapApis.Bralero {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/RLXSOAP19/RLXSOAP19")]
+    public partial class RoomGroupItems {
+        
+        private RoomGroupItem[] roomGroupsField;
+        
+        /// <remarks/>
+        public RoomGroupItem[] RoomGroups {
+            get {
+                return this.roomGroupsField;
+            }
+            set {
+                this.roomGroupsField = value;
+            }
+        }
+    }
+}

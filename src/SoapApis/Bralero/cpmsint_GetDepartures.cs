@@ -1,0 +1,25 @@
+using System.Xml.Serialization;
+
+namespace SoapApis.Bralero {
+
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/RLXSOAP19/RLXSOAP19")]
+	public class cpmsint_GetDepartures {
+		
+		private cpmsint_GetDepartures_DepartureItem[] departuresField;
+		
+		/// <remarks/>
+		public cpmsint_GetDepartures_DepartureItem[] Departures {
+			get {
+				return this.departuresField;
+			}
+			set {
+				this.departuresField = value;
+			}
+		}
+	}
+}

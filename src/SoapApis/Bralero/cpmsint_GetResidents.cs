@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+
+namespace SoapApis.Bralero {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/RLXSOAP19/RLXSOAP19")]
+    public class cpmsint_GetResidents {
+        
+        private cpmsint_GetResidents_ResidentItem[] residentsField;
+        
+        public cpmsint_GetResidents_ResidentItem[] Residents {
+            get {
+                return this.residentsField;
+            }
+            set {
+                this.residentsField = value;
+            }
+        }
+    }
+}

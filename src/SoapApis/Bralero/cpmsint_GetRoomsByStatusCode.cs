@@ -1,0 +1,25 @@
+using System.Xml.Serialization;
+
+namespace SoapApis.Bralero {
+
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/RLXSOAP19/RLXSOAP19")]
+	public class cpmsint_GetRoomsByStatusCode {
+		
+		private cpmsint_GetRoomsByStatusCode_Room[] roomsField;
+		
+		/// <remarks/>
+		public cpmsint_GetRoomsByStatusCode_Room[] Rooms {
+			get {
+				return this.roomsField;
+			}
+			set {
+				this.roomsField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,34 @@
+namespace WebOrdersAPI {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://weborders-vendor.example/WebOrdersAPI/")]
+    public class cGetCompanyAccountDetailsResult {
+        
+        private cErrorResult m_objErrorField;
+        
+        private cAccountRec[] m_arrAccountsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public cErrorResult m_objError {
+            get {
+                return this.m_objErrorField;
+            }
+            set {
+                this.m_objErrorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order = 1)]
+        public cAccountRec[] m_arrAccounts {
+            get {
+                return this.m_arrAccountsField;
+            }
+            set {
+                this.m_arrAccountsField = value;
+            }
+        }
+    }
+}
