@@ -141,20 +141,21 @@ namespace SoapApis.SoapApis
         }
 
         /// <summary>
-        /// A start beyond the end gives an empty string instead of throwing.
+        /// The rest of the string from the 1-based position start. A start beyond the end gives an
+        /// empty string instead of throwing.
         /// </summary>
         public static string Mid(string input, int start)
         {
-            return input.Substring(Math.Min(start, input.Length));
+            return input.Substring(Math.Min(Math.Max(start - 1, 0), input.Length));
         }
 
         /// <summary>
-        /// This uses Math.Min(start, len) as the start index and ignores length, returning the rest
-        /// of the string from there.
+        /// At most len characters from the 1-based position start.
         /// </summary>
         public static string Mid(string input, int start, int len)
         {
-            return input.Substring(Math.Min(start, len));
+            string rest = Mid(input, start);
+            return rest.Substring(0, Math.Min(Math.Max(len, 0), rest.Length));
         }
 
         /// <summary>
@@ -175,7 +176,7 @@ namespace SoapApis.SoapApis
 
                     if (iPos != -1)
                     {
-                        // The +3 skips the two slashes and one more character.
+                        // Mid is 1-based, so +3 starts just after the two slashes.
                         szDomain = Mid(szUrl, iPos + 3);
                         iPos = szDomain.IndexOf("/");
                         if (iPos != -1)
@@ -541,7 +542,7 @@ namespace SoapApis.SoapApis
                         iPos = szHTTP.IndexOf(szEnd);
                         if (iPos > -1)
                         {
-                            szTemp = Mid(szHTTP, 1, iPos - 1);
+                            szTemp = Mid(szHTTP, 1, iPos);
                             iPos = -1;
                             if (szTemp.Length > 0)
                             {
