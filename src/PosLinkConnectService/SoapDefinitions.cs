@@ -2,7 +2,7 @@ namespace PosLinkConnectService {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://pos-vendor.example/PosLinkService/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://poslink-vendor.example/PosLinkService/")]
     public class cStatusResult {
         
         private bool m_bErrorField;

@@ -5,7 +5,7 @@ namespace PosLinkPlayLinkWebService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cServiceTestResult", Namespace="http://poslinkplaylinkservice.service.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cServiceTestResult", Namespace="http://poslinkplaylinkservice.pelvivioonline.com/")]
     public class cServiceTestResult {
         
         private string m_szVersionField;
@@ -83,7 +83,7 @@ namespace PosLinkPlayLinkWebService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetPlayLinkBookingsResult", Namespace="http://poslinkplaylinkservice.service.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetPlayLinkBookingsResult", Namespace="http://poslinkplaylinkservice.pelvivioonline.com/")]
     public class cGetPlayLinkBookingsResult {
         
         private PosLinkPlayLinkWebService.eNumErrorStatus m_eErrorCodeField;
@@ -125,13 +125,13 @@ namespace PosLinkPlayLinkWebService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCPlayLinkBookingHeadRec", Namespace="http://poslinkplaylinkservice.service.example/", ItemName="cPlayLinkBookingHeadRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCPlayLinkBookingHeadRec", Namespace="http://poslinkplaylinkservice.pelvivioonline.com/", ItemName="cPlayLinkBookingHeadRec")]
     public class ArrayOfCPlayLinkBookingHeadRec : System.Collections.Generic.List<PosLinkPlayLinkWebService.cPlayLinkBookingHeadRec> {
     }
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cPlayLinkBookingHeadRec", Namespace="http://poslinkplaylinkservice.service.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cPlayLinkBookingHeadRec", Namespace="http://poslinkplaylinkservice.pelvivioonline.com/")]
     public class cPlayLinkBookingHeadRec {
         
         private long m_lIDField;

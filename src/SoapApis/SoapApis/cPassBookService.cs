@@ -1,3 +1,4 @@
+using System;
 namespace SoapApis.SoapApis
 {
     /// <summary>API Send and Recieve via Soap XMLs</summary>

@@ -3,7 +3,6 @@ using System.Resources;
 using System.Threading;
 using System.ServiceModel;
 using SoapApis.PosLinkVouchersReference;
-using SoapApis.PosLinkVoucherWebService;
 using System.Security.Cryptography;
 
    
