@@ -3,7 +3,7 @@ using System.Resources;
 using System.Threading;
 using System.ServiceModel;
 using SoapApis.WebOrdersReference;
-using SoapApis.WebOrdersAPI;
+using WebOrdersAPI;
 using System.Security.Cryptography;
  
 namespace SoapApis.SoapApis
