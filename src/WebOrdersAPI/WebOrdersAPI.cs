@@ -143,7 +143,7 @@ namespace WebOrdersAPI {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vendor.example/WebOrdersAPI/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://weborders.example/WebOrdersAPI/")]
     public class cPollWebOrdersResult {
         
         private cErrorResult m_objErrorField;
@@ -185,7 +185,7 @@ namespace WebOrdersAPI {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vendor.example/WebOrdersAPI/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://weborders.example/WebOrdersAPI/")]
     public class cErrorResult {
         
         private bool m_bErrorField;

@@ -519,7 +519,7 @@ namespace WebOrdersAPI {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jalnodex.co.uk/WebOrdersAPI/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://weborders.example/WebOrdersAPI/")]
     public class cUpdateAtStoreStatusResult {
         
         private cErrorResult m_objErrorField;
@@ -573,7 +573,7 @@ namespace WebOrdersAPI {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jalnodex.co.uk/WebOrdersAPI/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://weborders.example/WebOrdersAPI/")]
     public class cWebTransItem {
         
         private long m_lOffsetField;
@@ -945,7 +945,7 @@ namespace WebOrdersAPI {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jalnodex.co.uk/WebOrdersAPI/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://weborders.example/WebOrdersAPI/")]
     public class cUpdateTotalsResult {
         
         private cErrorResult m_objErrorField;
