@@ -1,5 +1,5 @@
 namespace Bralero {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    public partial interface IRLXSOAP19Channel : Bralero.IRLXSOAP19, System.ServiceModel.IClientChannel {
+    public partial interface IRLXSOAP19Channel : Bralero.BraleRoWebServiceRouter, System.ServiceModel.IClientChannel {
     }
 }

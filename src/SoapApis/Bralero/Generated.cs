@@ -1,4 +1,4 @@
-namespace SoapApis.Bralero {
+namespace SoapApis.BraleroReference {
     [System.Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,4 +1,4 @@
-namespace SoapApis.Bralero {
+namespace SoapApis.BraleroReference {
     using System.Xml.Serialization;
     
     

@@ -1,4 +1,4 @@
-namespace SoapApis.Bralero {
+namespace SoapApis.BraleroReference {
     using System;
     using System.Diagnostics;
     using System.Xml.Serialization;

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace SoapApis.Bralero {
+namespace SoapApis.BraleroReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
