@@ -205,10 +205,11 @@ namespace SoapApis.Tests
             Assert.Contains("<SessionID>S1</SessionID><PaymentsList/><SalesList/>", Sent());
 
             // A reply without the list leaves the caller's list as it was.
-            var mine = new cpmscfg_AnalList();
+            var before = new cpmscfg_AnalList();
+            var mine = before;
             _standIn.Reply("pmscfg_AnalList", Ok);
             Assert.Equal("done", api.pmscfg_AnalList("S1", ref mine).ExceptionDescription);
-            Assert.NotNull(mine);
+            Assert.Same(before, mine);
         }
 
         [Fact]
