@@ -19,7 +19,9 @@ namespace SoapStandIn
     /// in namespace N it answers, in the request's SOAP version, &lt;XResponse xmlns="N"&gt;&lt;XResult&gt;...
     /// &lt;/XResult&gt;&lt;/XResponse&gt;. The result holds the reply set for X; else, where the request has
     /// exactly one parameter, that parameter's content; else the request's own parameter elements.
-    /// A reply whose root is a Fault is sent as a SOAP fault with status 500. A licence check is
+    /// A reply that holds its own XResult element is the whole of XResponse, so that out and ref
+    /// parameters can stand beside the result. A reply whose root is a Fault is sent as a SOAP
+    /// fault with status 500. A licence check is
     /// always refused. A payment's status answers not paid unless a test's own Reply sets it.
     /// </summary>
     public class SoapStandIn
@@ -123,6 +125,8 @@ namespace SoapStandIn
                     status = 500;
                     answer = Fault(envelopeNs, FaultText(fault));
                 }
+                else if (reply != null && content.Element(ns + (operation + "Result")) != null)
+                    answer = new XElement(ns + (operation + "Response"), content.Nodes());
                 else
                 {
                     object result = content.Nodes();

@@ -1,12 +1,5 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Http;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading.Tasks;
-using System.Xml.Linq;
 using SoapApis.BraleroReference;
 using SoapApis.SoapApis;
 using Xunit;
@@ -18,23 +11,14 @@ namespace SoapApis.Tests
     {
         const string Ok = "<ExceptionCode>0</ExceptionCode><ExceptionDescription>done</ExceptionDescription>";
         readonly SoapStandIn.SoapStandIn _standIn = SoapStandIn.SoapStandIn.Start(0);
-        OutParamRelay _relay;
-
         public void Dispose()
         {
-            _relay?.Stop();
             _standIn.Stop();
         }
 
-        /// <summary>
-        /// The router answers its ref and out parameters beside XResult, which the stand-in cannot do
-        /// (it puts all of a reply inside XResult). Calls that read them go through OutParamRelay.
-        /// </summary>
-        cBraleroSoapRequests Api(bool outParams = false)
+        cBraleroSoapRequests Api()
         {
-            if (outParams)
-                _relay = new OutParamRelay(_standIn.Url);
-            return new cBraleroSoapRequests { Url = outParams ? _relay.Url : _standIn.Url, Timeout = 10000 };
+            return new cBraleroSoapRequests { Url = _standIn.Url, Timeout = 10000 };
         }
 
         string Sent(int index = -1)
@@ -46,9 +30,9 @@ namespace SoapApis.Tests
         [Fact]
         public void B1_LogInAndLogOut()
         {
-            var api = Api(true);
+            var api = Api();
             string session = "none";
-            _standIn.Reply("LogIn", "<ExceptionCode>0</ExceptionCode><ExceptionDescription>welcome</ExceptionDescription><SessionID>SESS-42</SessionID>");
+            _standIn.Reply("LogIn", "<LogInResult><ExceptionCode>0</ExceptionCode><ExceptionDescription>welcome</ExceptionDescription></LogInResult><SessionID>SESS-42</SessionID>");
             var login = api.LogIn("SITE1", 7, "OP9", "secret", ref session);
             Assert.Contains("<SiteID>SITE1</SiteID><InterfaceID>7</InterfaceID><OperatorCode>OP9</OperatorCode><Password>secret</Password><SessionID>none</SessionID>", Sent());
             Assert.Equal("welcome", login.ExceptionDescription);
@@ -96,8 +80,8 @@ namespace SoapApis.Tests
         [Fact]
         public void B3_RoomFolio()
         {
-            var api = Api(true);
-            _standIn.Reply("pmsbkg_RoomFolioItemsAndBalance", Ok + "<RoomFolioItemsAndBalance><Items>"
+            var api = Api();
+            _standIn.Reply("pmsbkg_RoomFolioItemsAndBalance", "<pmsbkg_RoomFolioItemsAndBalanceResult>" + Ok + "</pmsbkg_RoomFolioItemsAndBalanceResult><RoomFolioItemsAndBalance><Items>"
                 + "<cpmsbkg_RoomFolioItemsAndBalance_Item><iTransID>501</iTransID><strDescription>Dinner</strDescription><cGrossTotal>42.5</cGrossTotal></cpmsbkg_RoomFolioItemsAndBalance_Item>"
                 + "<cpmsbkg_RoomFolioItemsAndBalance_Item><iTransID>502</iTransID><strDescription>Wine</strDescription></cpmsbkg_RoomFolioItemsAndBalance_Item>"
                 + "</Items><Balance>99.25</Balance></RoomFolioItemsAndBalance>");
@@ -111,7 +95,7 @@ namespace SoapApis.Tests
             Assert.Equal("Dinner", folio.Items[0].strDescription);
             Assert.Equal(42.5m, folio.Items[0].cGrossTotal);
 
-            _standIn.Reply("pmsbkg_GetRoomFolioInfoV2", Ok + "<RoomFolioInfoItem><InterfaceID>4</InterfaceID><CurrentRoomID>R202</CurrentRoomID>"
+            _standIn.Reply("pmsbkg_GetRoomFolioInfoV2", "<pmsbkg_GetRoomFolioInfoV2Result>" + Ok + "</pmsbkg_GetRoomFolioInfoV2Result><RoomFolioInfoItem><InterfaceID>4</InterfaceID><CurrentRoomID>R202</CurrentRoomID>"
                 + "<RoomFolioItems><cpmsbkg_RoomFolioInfoV2FolioItem><Surname>Jones</Surname></cpmsbkg_RoomFolioInfoV2FolioItem><cpmsbkg_RoomFolioInfoV2FolioItem><Surname>Brown</Surname></cpmsbkg_RoomFolioInfoV2FolioItem></RoomFolioItems>"
                 + "</RoomFolioInfoItem>");
             cpmsbkg_RoomFolioInfoV2Item info = null;
@@ -126,8 +110,8 @@ namespace SoapApis.Tests
         [Fact]
         public void B4_BookingSearch()
         {
-            var api = Api(true);
-            _standIn.Reply("pmsbkg_BookingSearch", Ok + "<SearchResults><Reservations>"
+            var api = Api();
+            _standIn.Reply("pmsbkg_BookingSearch", "<pmsbkg_BookingSearchResult>" + Ok + "</pmsbkg_BookingSearchResult><SearchResults><Reservations>"
                 + "<Reservation><RoomId>R1</RoomId><BookRef>BK100</BookRef><MarketSegment>LEISURE</MarketSegment></Reservation>"
                 + "<Reservation><RoomId>R2</RoomId><BookRef>BK200</BookRef><TotalCostGross>310.5</TotalCostGross></Reservation>"
                 + "</Reservations></SearchResults>");
@@ -172,8 +156,8 @@ namespace SoapApis.Tests
         [Fact]
         public void B6_ConfigurationLists()
         {
-            var api = Api(true);
-            _standIn.Reply("pmscfg_AnalList", Ok + "<AnalysisCodeList><AnalCodes>"
+            var api = Api();
+            _standIn.Reply("pmscfg_AnalList", "<pmscfg_AnalListResult>" + Ok + "</pmscfg_AnalListResult><AnalysisCodeList><AnalCodes>"
                 + "<cpmscfg_AnalList_AnalItem><AnalCode>FOOD</AnalCode><Description>Food</Description><TaxRule>V20</TaxRule></cpmscfg_AnalList_AnalItem>"
                 + "<cpmscfg_AnalList_AnalItem><AnalCode>BEV</AnalCode><Description>Drinks</Description></cpmscfg_AnalList_AnalItem>"
                 + "</AnalCodes></AnalysisCodeList>");
@@ -184,7 +168,7 @@ namespace SoapApis.Tests
             Assert.Equal(new[] { "FOOD", "BEV" }, anal.AnalCodes.Select(a => a.AnalCode));
             Assert.Equal("V20", anal.AnalCodes[0].TaxRule);
 
-            _standIn.Reply("pmscfg_PayTypeList", "<ExceptionCode>5</ExceptionCode><ExceptionDescription>listed</ExceptionDescription><PayTypeList><PayCodes>"
+            _standIn.Reply("pmscfg_PayTypeList", "<pmscfg_PayTypeListResult><ExceptionCode>5</ExceptionCode><ExceptionDescription>listed</ExceptionDescription></pmscfg_PayTypeListResult><PayTypeList><PayCodes>"
                 + "<cpmscfg_PayTypeList_PayTypeItem><PayCode>CASH</PayCode><Description>Cash</Description></cpmscfg_PayTypeList_PayTypeItem>"
                 + "<cpmscfg_PayTypeList_PayTypeItem><PayCode>AMEX</PayCode><CreditCardType>AX</CreditCardType></cpmscfg_PayTypeList_PayTypeItem>"
                 + "</PayCodes></PayTypeList>");
@@ -226,59 +210,6 @@ namespace SoapApis.Tests
             _standIn.Stop();
             var closed = Assert.Throws<AggregateException>(() => api.LogOut("S1"));
             Assert.IsAssignableFrom<System.ServiceModel.CommunicationException>(closed.InnerException);
-        }
-
-        /// <summary>
-        /// Passes each request on to the stand-in and moves the elements of the reply's XResult that
-        /// are not cResponse members out beside it, where the router's out parameters stand.
-        /// </summary>
-        sealed class OutParamRelay
-        {
-            readonly HttpListener _listener = new HttpListener();
-            readonly HttpClient _client = new HttpClient();
-            readonly string _target;
-            public string Url { get; }
-
-            public OutParamRelay(string target)
-            {
-                _target = target;
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                Url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
-                probe.Stop();
-                _listener.Prefixes.Add(Url);
-                _listener.Start();
-                Task.Run(Serve);
-            }
-
-            public void Stop() => _listener.Close();
-
-            async Task Serve()
-            {
-                while (_listener.IsListening)
-                {
-                    HttpListenerContext context;
-                    try { context = await _listener.GetContextAsync(); }
-                    catch (Exception) { return; }
-                    string body = new StreamReader(context.Request.InputStream).ReadToEnd();
-                    var content = new StringContent(body, Encoding.UTF8);
-                    content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse(context.Request.ContentType);
-                    var answer = await _client.PostAsync(_target, content);
-                    var envelope = XElement.Parse(await answer.Content.ReadAsStringAsync());
-                    var result = envelope.Elements().First().Elements().First().Elements().FirstOrDefault();
-                    var outParams = result?.Elements().Where(e => e.Name.LocalName != "ExceptionCode" && e.Name.LocalName != "ExceptionDescription").ToList();
-                    if (outParams != null)
-                    {
-                        outParams.ForEach(e => e.Remove());
-                        result.AddAfterSelf(outParams);
-                    }
-                    byte[] bytes = Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
-                    context.Response.StatusCode = (int)answer.StatusCode;
-                    context.Response.ContentType = answer.Content.Headers.ContentType.ToString();
-                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                    context.Response.Close();
-                }
-            }
         }
     }
 }
