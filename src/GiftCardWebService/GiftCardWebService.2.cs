@@ -10,7 +10,7 @@ namespace GiftCardWebService
     [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
     public partial class PartnerTransactionRequest
     {
-        [System.ServiceModel.MessageBodyMemberAttribute(Name = "PartnerTransaction", Namespace = "http://server1.privemex.com/GiftCardWebService", Order = 0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name = "PartnerTransaction", Namespace = "http://server1.giftcards.example/GiftCardWebService", Order = 0)]
         public GiftCardWebService.PartnerTransactionRequestBody Body;
 
         public PartnerTransactionRequest()
@@ -26,7 +26,7 @@ namespace GiftCardWebService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://server1.privemex.com/GiftCardWebService")]
+    [DataContract(Namespace = "http://server1.giftcards.example/GiftCardWebService")]
     public partial class PartnerTransactionRequestBody
     {
         [DataMember(EmitDefaultValue = false, Order = 0)]
@@ -88,7 +88,7 @@ namespace GiftCardWebService
     [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
     public partial class PartnerTransactionResponse
     {
-        [System.ServiceModel.MessageBodyMemberAttribute(Name = "PartnerTransactionResponse", Namespace = "http://server1.privemex.com/GiftCardWebService", Order = 0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name = "PartnerTransactionResponse", Namespace = "http://server1.giftcards.example/GiftCardWebService", Order = 0)]
         public GiftCardWebService.PartnerTransactionResponseBody Body;
 
         public PartnerTransactionResponse()
@@ -104,7 +104,7 @@ namespace GiftCardWebService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://server1.privemex.com/GiftCardWebService")]
+    [DataContract(Namespace = "http://server1.giftcards.example/GiftCardWebService")]
     public partial class PartnerTransactionResponseBody
     {
         [DataMember(EmitDefaultValue = false, Order = 0)]
@@ -126,7 +126,7 @@ namespace GiftCardWebService
     [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
     public partial class PartnerReverseTransactionRequest
     {
-        [System.ServiceModel.MessageBodyMemberAttribute(Name = "PartnerReverseTransaction", Namespace = "http://server1.privemex.com/GiftCardWebService", Order = 0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name = "PartnerReverseTransaction", Namespace = "http://server1.giftcards.example/GiftCardWebService", Order = 0)]
         public GiftCardWebService.PartnerReverseTransactionRequestBody Body;
 
         public PartnerReverseTransactionRequest()
@@ -142,7 +142,7 @@ namespace GiftCardWebService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://server1.privemex.com/GiftCardWebService")]
+    [DataContract(Namespace = "http://server1.giftcards.example/GiftCardWebService")]
     public partial class PartnerReverseTransactionRequestBody
     {
         [DataMember(EmitDefaultValue = false, Order = 0)]
@@ -204,7 +204,7 @@ namespace GiftCardWebService
     [System.ServiceModel.MessageContractAttribute(IsWrapped = false)]
     public partial class PartnerReverseTransactionResponse
     {
-        [System.ServiceModel.MessageBodyMemberAttribute(Name = "PartnerReverseTransactionResponse", Namespace = "http://server1.privemex.com/GiftCardWebService", Order = 0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name = "PartnerReverseTransactionResponse", Namespace = "http://server1.giftcards.example/GiftCardWebService", Order = 0)]
         public GiftCardWebService.PartnerReverseTransactionResponseBody Body;
 
         public PartnerReverseTransactionResponse()
@@ -220,7 +220,7 @@ namespace GiftCardWebService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [DataContract(Namespace = "http://server1.privemex.com/GiftCardWebService")]
+    [DataContract(Namespace = "http://server1.giftcards.example/GiftCardWebService")]
     public partial class PartnerReverseTransactionResponseBody
     {
         [DataMember(EmitDefaultValue = false, Order = 0)]

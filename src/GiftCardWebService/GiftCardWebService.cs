@@ -7,7 +7,7 @@ namespace GiftCardWebService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cPartnerCheckBalanceResult", Namespace="http://server1.pelvivioonline.com/GiftCardWebService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cPartnerCheckBalanceResult", Namespace="http://server1.giftcards.example/GiftCardWebService")]
     public class cPartnerCheckBalanceResult : object
     {
         
@@ -206,7 +206,7 @@ namespace GiftCardWebService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cPartnerTransactionResult", Namespace="http://server1.pelvivioonline.com/GiftCardWebService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cPartnerTransactionResult", Namespace="http://server1.giftcards.example/GiftCardWebService")]
     public class cPartnerTransactionResult : object
     {
         
@@ -465,7 +465,7 @@ namespace GiftCardWebService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cPartnerReverseTransactionResult", Namespace="http://server1.pelvivioonline.com/GiftCardWebService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cPartnerReverseTransactionResult", Namespace="http://server1.giftcards.example/GiftCardWebService")]
     public class cPartnerReverseTransactionResult : object
     {
         
@@ -573,7 +573,7 @@ namespace GiftCardWebService
     public class RequestTokenRequest
     {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RequestToken", Namespace="http://server1.pelvivioonline.com/GiftCardWebService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RequestToken", Namespace="http://server1.giftcards.example/GiftCardWebService", Order=0)]
         public GiftCardWebService.RequestTokenRequestBody Body;
         
         public RequestTokenRequest()
@@ -589,7 +589,7 @@ namespace GiftCardWebService
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.pelvivioonline.com/GiftCardWebService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.giftcards.example/GiftCardWebService")]
     public class RequestTokenRequestBody
     {
         
@@ -617,7 +617,7 @@ namespace GiftCardWebService
     public class RequestTokenResponse
     {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RequestTokenResponse", Namespace="http://server1.pelvivioonline.com/GiftCardWebService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RequestTokenResponse", Namespace="http://server1.giftcards.example/GiftCardWebService", Order=0)]
         public GiftCardWebService.RequestTokenResponseBody Body;
         
         public RequestTokenResponse()
@@ -633,7 +633,7 @@ namespace GiftCardWebService
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.pelvivioonline.com/GiftCardWebService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.giftcards.example/GiftCardWebService")]
     public class RequestTokenResponseBody
     {
         
@@ -657,7 +657,7 @@ namespace GiftCardWebService
     public class CheckCompanyCodeRequest
     {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckCompanyCode", Namespace="http://server1.pelvivioonline.com/GiftCardWebService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckCompanyCode", Namespace="http://server1.giftcards.example/GiftCardWebService", Order=0)]
         public GiftCardWebService.CheckCompanyCodeRequestBody Body;
         
         public CheckCompanyCodeRequest()

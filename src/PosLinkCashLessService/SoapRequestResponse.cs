@@ -5,7 +5,7 @@ namespace PosLinkCashLessService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.pelvivioonline.com/PosLinkCashLessService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.pos-service.example/PosLinkCashLessService")]
     public class GetCardDetailsRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -41,7 +41,7 @@ namespace PosLinkCashLessService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetCardDetailsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCardDetailsResponse", Namespace="http://server1.pelvivioonline.com/PosLinkCashLessService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCardDetailsResponse", Namespace="http://server1.pos-service.example/PosLinkCashLessService", Order=0)]
         public PosLinkCashLessService.GetCardDetailsResponseBody Body;
         
         public GetCardDetailsResponse() {
@@ -55,7 +55,7 @@ namespace PosLinkCashLessService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.pelvivioonline.com/PosLinkCashLessService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.pos-service.example/PosLinkCashLessService")]
     public class GetCardDetailsResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]

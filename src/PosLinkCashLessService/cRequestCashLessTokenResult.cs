@@ -7,7 +7,7 @@ namespace PosLinkCashLessService
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough]
     [System.CodeDom.Compiler.GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [DataContract(Name = "cRequestCashLessTokenResult", Namespace = "http://cashless-server.example/PosLinkCashLessService")]
+    [DataContract(Name = "cRequestCashLessTokenResult", Namespace = "http://server1.pos-service.example/PosLinkCashLessService")]
     public class cRequestCashLessTokenResult
     {
 
