@@ -4,7 +4,7 @@ namespace PosLinkRoomWebService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cServiceTestResult", Namespace="http://poslinkroomservice.pelvivioonline.com/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cServiceTestResult", Namespace="http://poslinkroomservice.service.example/")]
     public class cServiceTestResult {
         
         private string m_szVersionField;
@@ -82,7 +82,7 @@ namespace PosLinkRoomWebService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cCheckOutRoomResult", Namespace="http://poslinkroomservice.pelvivioonline.com/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cCheckOutRoomResult", Namespace="http://poslinkroomservice.service.example/")]
     public class cCheckOutRoomResult {
         
         private eNumRoomChargeStatus m_eErrorCodeField;
@@ -112,7 +112,7 @@ namespace PosLinkRoomWebService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cAddRoomSettleMentResult", Namespace="http://poslinkroomservice.pelvivioonline.com/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cAddRoomSettleMentResult", Namespace="http://poslinkroomservice.service.example/")]
     public class cAddRoomSettleMentResult {
         
         private eNumRoomChargeStatus m_eErrorCodeField;
@@ -154,13 +154,13 @@ namespace PosLinkRoomWebService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCRoomChargeItem", Namespace="http://poslinkroomservice.pelvivioonline.com/", ItemName="cRoomChargeItem")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCRoomChargeItem", Namespace="http://poslinkroomservice.service.example/", ItemName="cRoomChargeItem")]
     public class ArrayOfCRoomChargeItem : System.Collections.Generic.List<cRoomChargeItem> {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cRoomChargeItem", Namespace="http://poslinkroomservice.pelvivioonline.com/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cRoomChargeItem", Namespace="http://poslinkroomservice.service.example/")]
     public class cRoomChargeItem {
         
         private int m_iItemTypeField;
@@ -262,7 +262,7 @@ namespace PosLinkRoomWebService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cAddRoomChargeBulkResult", Namespace="http://poslinkroomservice.pelvivioonline.com/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cAddRoomChargeBulkResult", Namespace="http://poslinkroomservice.service.example/")]
     public class cAddRoomChargeBulkResult {
         
         private eNumRoomChargeStatus m_eErrorCodeField;
@@ -304,7 +304,7 @@ namespace PosLinkRoomWebService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cAddRoomChargeResult", Namespace="http://poslinkroomservice.pelvivioonline.com/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cAddRoomChargeResult", Namespace="http://poslinkroomservice.service.example/")]
     public class cAddRoomChargeResult {
         
         private eNumRoomChargeStatus m_eErrorCodeField;
@@ -334,7 +334,7 @@ namespace PosLinkRoomWebService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetRoomAccountsResult", Namespace="http://poslinkroomservice.pelvivioonline.com/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetRoomAccountsResult", Namespace="http://poslinkroomservice.service.example/")]
     public class cGetRoomAccountsResult {
         
         private eNumRoomStatus m_eErrorCodeField;
@@ -448,13 +448,13 @@ namespace PosLinkRoomWebService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCRoomTransactionInfo", Namespace="http://poslinkroomservice.pelvivioonline.com/", ItemName="cRoomTransactionInfo")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCRoomTransactionInfo", Namespace="http://poslinkroomservice.service.example/", ItemName="cRoomTransactionInfo")]
     public class ArrayOfCRoomTransactionInfo : System.Collections.Generic.List<cRoomTransactionInfo> {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cRoomTransactionInfo", Namespace="http://poslinkroomservice.pelvivioonline.com/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cRoomTransactionInfo", Namespace="http://poslinkroomservice.service.example/")]
     public class cRoomTransactionInfo {
         
         private System.DateTime m_dtDateField;
@@ -532,7 +532,7 @@ namespace PosLinkRoomWebService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetCheckedInRoomsResult", Namespace="http://poslinkroomservice.pelvivioonline.com/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetCheckedInRoomsResult", Namespace="http://poslinkroomservice.service.example/")]
     public class cGetCheckedInRoomsResult {
         
         private eNumRoomStatus m_eErrorCodeField;
@@ -574,7 +574,139 @@ namespace PosLinkRoomWebService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCRoomBookingInfo", Namespace="http://poslinkroomservice.pelvivioonline.com/", ItemName="cRoomBookingInfo")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCRoomBookingInfo", Namespace="http://poslinkroomservice.service.example/", ItemName="cRoomBookingInfo")]
     public class ArrayOfCRoomBookingInfo : System.Collections.Generic.List<cRoomBookingInfo> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetRoomInfoResult", Namespace="http://poslinkroomservice.service.example/")]
+    public class cGetRoomInfoResult {
+        
+        private eNumRoomStatus m_eErrorCodeField;
+        
+        private string m_szErrorField;
+        
+        private string m_szRoomDescriptionField;
+        
+        private ArrayOfCRoomBookingInfo m_arrBookingsField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public eNumRoomStatus m_eErrorCode {
+            get {
+                return this.m_eErrorCodeField;
+            }
+            set {
+                this.m_eErrorCodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string m_szError {
+            get {
+                return this.m_szErrorField;
+            }
+            set {
+                this.m_szErrorField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string m_szRoomDescription {
+            get {
+                return this.m_szRoomDescriptionField;
+            }
+            set {
+                this.m_szRoomDescriptionField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public ArrayOfCRoomBookingInfo m_arrBookings {
+            get {
+                return this.m_arrBookingsField;
+            }
+            set {
+                this.m_arrBookingsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cRoomBookingInfo", Namespace="http://poslinkroomservice.service.example/")]
+    public class cRoomBookingInfo {
+        
+        private long m_lBookingRefField;
+        
+        private long m_lCustomerNoField;
+        
+        private string m_szGuestNameField;
+        
+        private decimal m_dBalanceField;
+        
+        private bool m_bAllowPostingField;
+        
+        private long m_lRoomNoField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long m_lBookingRef {
+            get {
+                return this.m_lBookingRefField;
+            }
+            set {
+                this.m_lBookingRefField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long m_lCustomerNo {
+            get {
+                return this.m_lCustomerNoField;
+            }
+            set {
+                this.m_lCustomerNoField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string m_szGuestName {
+            get {
+                return this.m_szGuestNameField;
+            }
+            set {
+                this.m_szGuestNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public decimal m_dBalance {
+            get {
+                return this.m_dBalanceField;
+            }
+            set {
+                this.m_dBalanceField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+        public bool m_bAllowPosting {
+            get {
+                return this.m_bAllowPostingField;
+            }
+            set {
+                this.m_bAllowPostingField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+        public long m_lRoomNo {
+            get {
+                return this.m_lRoomNoField;
+            }
+            set {
+                this.m_lRoomNoField = value;
+            }
+        }
     }
 }

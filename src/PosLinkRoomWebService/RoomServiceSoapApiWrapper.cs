@@ -3,6 +3,644 @@ namespace PosLinkRoomWebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ServiceTestRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ServiceTest", Namespace="http://poslinkroomservice.service.example/", Order=0)]
+        public PosLinkRoomWebService.ServiceTestRequestBody Body;
+        
+        public ServiceTestRequest() {
+        }
+        
+        public ServiceTestRequest(PosLinkRoomWebService.ServiceTestRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://poslinkroomservice.service.example/")]
+    public class ServiceTestRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string szKey;
+        
+        public ServiceTestRequestBody() {
+        }
+        
+        public ServiceTestRequestBody(string szKey) {
+            this.szKey = szKey;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ServiceTestResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ServiceTestResponse", Namespace="http://poslinkroomservice.service.example/", Order=0)]
+        public PosLinkRoomWebService.ServiceTestResponseBody Body;
+        
+        public ServiceTestResponse() {
+        }
+        
+        public ServiceTestResponse(PosLinkRoomWebService.ServiceTestResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://poslinkroomservice.service.example/")]
+    public class ServiceTestResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PosLinkRoomWebService.cServiceTestResult ServiceTestResult;
+        
+        public ServiceTestResponseBody() {
+        }
+        
+        public ServiceTestResponseBody(PosLinkRoomWebService.cServiceTestResult ServiceTestResult) {
+            this.ServiceTestResult = ServiceTestResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CheckOutRoomRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckOutRoom", Namespace="http://poslinkroomservice.service.example/", Order=0)]
+        public PosLinkRoomWebService.CheckOutRoomRequestBody Body;
+        
+        public CheckOutRoomRequest() {
+        }
+        
+        public CheckOutRoomRequest(PosLinkRoomWebService.CheckOutRoomRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://poslinkroomservice.service.example/")]
+    public class CheckOutRoomRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string szKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public long iSiteID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public long lBookingRef;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public int iClerkID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public int iDay;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public int iMonth;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public int iYear;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public int iHour;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public int iMin;
+        
+        public CheckOutRoomRequestBody() {
+        }
+        
+        public CheckOutRoomRequestBody(string szKey, long iSiteID, long lBookingRef, int iClerkID, int iDay, int iMonth, int iYear, int iHour, int iMin) {
+            this.szKey = szKey;
+            this.iSiteID = iSiteID;
+            this.lBookingRef = lBookingRef;
+            this.iClerkID = iClerkID;
+            this.iDay = iDay;
+            this.iMonth = iMonth;
+            this.iYear = iYear;
+            this.iHour = iHour;
+            this.iMin = iMin;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CheckOutRoomResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckOutRoomResponse", Namespace="http://poslinkroomservice.service.example/", Order=0)]
+        public PosLinkRoomWebService.CheckOutRoomResponseBody Body;
+        
+        public CheckOutRoomResponse() {
+        }
+        
+        public CheckOutRoomResponse(PosLinkRoomWebService.CheckOutRoomResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://poslinkroomservice.service.example/")]
+    public class CheckOutRoomResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PosLinkRoomWebService.cCheckOutRoomResult CheckOutRoomResult;
+        
+        public CheckOutRoomResponseBody() {
+        }
+        
+        public CheckOutRoomResponseBody(PosLinkRoomWebService.cCheckOutRoomResult CheckOutRoomResult) {
+            this.CheckOutRoomResult = CheckOutRoomResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AddRoomSettleMentRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddRoomSettleMent", Namespace="http://poslinkroomservice.service.example/", Order=0)]
+        public PosLinkRoomWebService.AddRoomSettleMentRequestBody Body;
+        
+        public AddRoomSettleMentRequest() {
+        }
+        
+        public AddRoomSettleMentRequest(PosLinkRoomWebService.AddRoomSettleMentRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://poslinkroomservice.service.example/")]
+    public class AddRoomSettleMentRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string szKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public long iSiteID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public long lRoomNo;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public long lBookingRef;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public decimal dTotalVal;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public int iClerkID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public int iDay;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public int iMonth;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public int iYear;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+        public int iHour;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+        public int iMin;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=11)]
+        public long lMediaNo;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=12)]
+        public string szMediaDesc;
+        
+        public AddRoomSettleMentRequestBody() {
+        }
+        
+        public AddRoomSettleMentRequestBody(string szKey, long iSiteID, long lRoomNo, long lBookingRef, decimal dTotalVal, int iClerkID, int iDay, int iMonth, int iYear, int iHour, int iMin, long lMediaNo, string szMediaDesc) {
+            this.szKey = szKey;
+            this.iSiteID = iSiteID;
+            this.lRoomNo = lRoomNo;
+            this.lBookingRef = lBookingRef;
+            this.dTotalVal = dTotalVal;
+            this.iClerkID = iClerkID;
+            this.iDay = iDay;
+            this.iMonth = iMonth;
+            this.iYear = iYear;
+            this.iHour = iHour;
+            this.iMin = iMin;
+            this.lMediaNo = lMediaNo;
+            this.szMediaDesc = szMediaDesc;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AddRoomSettleMentResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddRoomSettleMentResponse", Namespace="http://poslinkroomservice.service.example/", Order=0)]
+        public PosLinkRoomWebService.AddRoomSettleMentResponseBody Body;
+        
+        public AddRoomSettleMentResponse() {
+        }
+        
+        public AddRoomSettleMentResponse(PosLinkRoomWebService.AddRoomSettleMentResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://poslinkroomservice.service.example/")]
+    public class AddRoomSettleMentResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PosLinkRoomWebService.cAddRoomSettleMentResult AddRoomSettleMentResult;
+        
+        public AddRoomSettleMentResponseBody() {
+        }
+        
+        public AddRoomSettleMentResponseBody(PosLinkRoomWebService.cAddRoomSettleMentResult AddRoomSettleMentResult) {
+            this.AddRoomSettleMentResult = AddRoomSettleMentResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AddRoomChargeBulkRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddRoomChargeBulk", Namespace="http://poslinkroomservice.service.example/", Order=0)]
+        public PosLinkRoomWebService.AddRoomChargeBulkRequestBody Body;
+        
+        public AddRoomChargeBulkRequest() {
+        }
+        
+        public AddRoomChargeBulkRequest(PosLinkRoomWebService.AddRoomChargeBulkRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://poslinkroomservice.service.example/")]
+    public class AddRoomChargeBulkRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string szKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public long iSiteID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public long lRoomNo;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public long lBookingRef;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public int iDay;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public int iMonth;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public int iYear;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public long lClerkID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=8)]
+        public PosLinkRoomWebService.ArrayOfCRoomChargeItem arrItems;
+        
+        public AddRoomChargeBulkRequestBody() {
+        }
+        
+        public AddRoomChargeBulkRequestBody(string szKey, long iSiteID, long lRoomNo, long lBookingRef, int iDay, int iMonth, int iYear, long lClerkID, PosLinkRoomWebService.ArrayOfCRoomChargeItem arrItems) {
+            this.szKey = szKey;
+            this.iSiteID = iSiteID;
+            this.lRoomNo = lRoomNo;
+            this.lBookingRef = lBookingRef;
+            this.iDay = iDay;
+            this.iMonth = iMonth;
+            this.iYear = iYear;
+            this.lClerkID = lClerkID;
+            this.arrItems = arrItems;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AddRoomChargeBulkResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddRoomChargeBulkResponse", Namespace="http://poslinkroomservice.service.example/", Order=0)]
+        public PosLinkRoomWebService.AddRoomChargeBulkResponseBody Body;
+        
+        public AddRoomChargeBulkResponse() {
+        }
+        
+        public AddRoomChargeBulkResponse(PosLinkRoomWebService.AddRoomChargeBulkResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://poslinkroomservice.service.example/")]
+    public class AddRoomChargeBulkResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PosLinkRoomWebService.cAddRoomChargeBulkResult AddRoomChargeBulkResult;
+        
+        public AddRoomChargeBulkResponseBody() {
+        }
+        
+        public AddRoomChargeBulkResponseBody(PosLinkRoomWebService.cAddRoomChargeBulkResult AddRoomChargeBulkResult) {
+            this.AddRoomChargeBulkResult = AddRoomChargeBulkResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AddRoomChargeRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddRoomCharge", Namespace="http://poslinkroomservice.service.example/", Order=0)]
+        public PosLinkRoomWebService.AddRoomChargeRequestBody Body;
+        
+        public AddRoomChargeRequest() {
+        }
+        
+        public AddRoomChargeRequest(PosLinkRoomWebService.AddRoomChargeRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://poslinkroomservice.service.example/")]
+    public class AddRoomChargeRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string szKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public long iSiteID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public long lRoomNo;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public long lBookingRef;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public int iItemType;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public long lOffset;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public int iQty;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=7)]
+        public string szDescription;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public decimal dTotalVal;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+        public int iClerkID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+        public int iDay;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=11)]
+        public int iMonth;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=12)]
+        public int iYear;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=13)]
+        public int iHour;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=14)]
+        public int iMin;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=15)]
+        public int iModifier;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=16)]
+        public int iPriceLevel;
+        
+        public AddRoomChargeRequestBody() {
+        }
+        
+        public AddRoomChargeRequestBody(string szKey, long iSiteID, long lRoomNo, long lBookingRef, int iItemType, long lOffset, int iQty, string szDescription, decimal dTotalVal, int iClerkID, int iDay, int iMonth, int iYear, int iHour, int iMin, int iModifier, int iPriceLevel) {
+            this.szKey = szKey;
+            this.iSiteID = iSiteID;
+            this.lRoomNo = lRoomNo;
+            this.lBookingRef = lBookingRef;
+            this.iItemType = iItemType;
+            this.lOffset = lOffset;
+            this.iQty = iQty;
+            this.szDescription = szDescription;
+            this.dTotalVal = dTotalVal;
+            this.iClerkID = iClerkID;
+            this.iDay = iDay;
+            this.iMonth = iMonth;
+            this.iYear = iYear;
+            this.iHour = iHour;
+            this.iMin = iMin;
+            this.iModifier = iModifier;
+            this.iPriceLevel = iPriceLevel;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AddRoomChargeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddRoomChargeResponse", Namespace="http://poslinkroomservice.service.example/", Order=0)]
+        public PosLinkRoomWebService.AddRoomChargeResponseBody Body;
+        
+        public AddRoomChargeResponse() {
+        }
+        
+        public AddRoomChargeResponse(PosLinkRoomWebService.AddRoomChargeResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://poslinkroomservice.service.example/")]
+    public class AddRoomChargeResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PosLinkRoomWebService.cAddRoomChargeResult AddRoomChargeResult;
+        
+        public AddRoomChargeResponseBody() {
+        }
+        
+        public AddRoomChargeResponseBody(PosLinkRoomWebService.cAddRoomChargeResult AddRoomChargeResult) {
+            this.AddRoomChargeResult = AddRoomChargeResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetRoomAccountsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetRoomAccounts", Namespace="http://poslinkroomservice.service.example/", Order=0)]
+        public PosLinkRoomWebService.GetRoomAccountsRequestBody Body;
+        
+        public GetRoomAccountsRequest() {
+        }
+        
+        public GetRoomAccountsRequest(PosLinkRoomWebService.GetRoomAccountsRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://poslinkroomservice.service.example/")]
+    public class GetRoomAccountsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string szKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public long iSiteID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public long lRoomNo;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public bool bItemLevel;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public long lBookingRef;
+        
+        public GetRoomAccountsRequestBody() {
+        }
+        
+        public GetRoomAccountsRequestBody(string szKey, long iSiteID, long lRoomNo, bool bItemLevel, long lBookingRef) {
+            this.szKey = szKey;
+            this.iSiteID = iSiteID;
+            this.lRoomNo = lRoomNo;
+            this.bItemLevel = bItemLevel;
+            this.lBookingRef = lBookingRef;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetRoomAccountsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetRoomAccountsResponse", Namespace="http://poslinkroomservice.service.example/", Order=0)]
+        public PosLinkRoomWebService.GetRoomAccountsResponseBody Body;
+        
+        public GetRoomAccountsResponse() {
+        }
+        
+        public GetRoomAccountsResponse(PosLinkRoomWebService.GetRoomAccountsResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://poslinkroomservice.service.example/")]
+    public class GetRoomAccountsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PosLinkRoomWebService.cGetRoomAccountsResult GetRoomAccountsResult;
+        
+        public GetRoomAccountsResponseBody() {
+        }
+        
+        public GetRoomAccountsResponseBody(PosLinkRoomWebService.cGetRoomAccountsResult GetRoomAccountsResult) {
+            this.GetRoomAccountsResult = GetRoomAccountsResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetCheckedInRoomsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCheckedInRooms", Namespace="http://poslinkroomservice.service.example/", Order=0)]
+        public PosLinkRoomWebService.GetCheckedInRoomsRequestBody Body;
+        
+        public GetCheckedInRoomsRequest() {
+        }
+        
+        public GetCheckedInRoomsRequest(PosLinkRoomWebService.GetCheckedInRoomsRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://poslinkroomservice.service.example/")]
+    public class GetCheckedInRoomsRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string szKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public long iSiteID;
+        
+        public GetCheckedInRoomsRequestBody() {
+        }
+        
+        public GetCheckedInRoomsRequestBody(string szKey, long iSiteID) {
+            this.szKey = szKey;
+            this.iSiteID = iSiteID;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetCheckedInRoomsResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCheckedInRoomsResponse", Namespace="http://poslinkroomservice.service.example/", Order=0)]

@@ -30,3 +30,14 @@ public partial class RoomAccount {
     
     public decimal balance;
 }
+
+public enum ErrorCode {
+    
+    NoError,
+    
+    InvalidRoom,
+    
+    PostingNotAllowed,
+    
+    Error,
+}
