@@ -1,7 +1,7 @@
 using System;
 using System.Threading;
 using System.Web;
-using WelcomeSystemsWebService;
+using SoapApis.WelcomeSystemsWebService;
 using System.Net.Http;
 
 namespace SoapApis.SoapApis
