@@ -5,14 +5,14 @@ namespace EposFileImportService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [CollectionDataContract(Name = "ArrayOfCPosLinkReleaseResult", Namespace = "http://www.jalnodex.co.uk/FileImportService", ItemName = "cPosLinkReleaseResult")]
+    [CollectionDataContract(Name = "ArrayOfCPosLinkReleaseResult", Namespace = "http://www.pos-vendor.example/FileImportService", ItemName = "cPosLinkReleaseResult")]
     public partial class ArrayOfCPosLinkReleaseResult : System.Collections.Generic.List<EposFileImportService.cPosLinkReleaseResult>
     {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [DataContract(Name = "cPosLinkReleaseResult", Namespace = "http://www.jalnodex.co.uk/FileImportService")]
+    [DataContract(Name = "cPosLinkReleaseResult", Namespace = "http://www.pos-vendor.example/FileImportService")]
     public partial class cPosLinkReleaseResult
     {
 
@@ -169,7 +169,7 @@ namespace EposFileImportService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [DataContract(Name = "cWebTemplate", Namespace = "http://www.jalnodex.co.uk/FileImportService")]
+    [DataContract(Name = "cWebTemplate", Namespace = "http://www.pos-vendor.example/FileImportService")]
     public partial class cWebTemplate
     {
 
@@ -206,14 +206,14 @@ namespace EposFileImportService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [CollectionDataContract(Name = "ArrayOfString", Namespace = "http://www.jalnodex.co.uk/FileImportService", ItemName = "string")]
+    [CollectionDataContract(Name = "ArrayOfString", Namespace = "http://www.pos-vendor.example/FileImportService", ItemName = "string")]
     public partial class ArrayOfString : System.Collections.Generic.List<string>
     {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [DataContract(Name = "cGetTemplatesResult", Namespace = "http://www.jalnodex.co.uk/FileImportService")]
+    [DataContract(Name = "cGetTemplatesResult", Namespace = "http://www.pos-vendor.example/FileImportService")]
     public partial class cGetTemplatesResult
     {
 
@@ -265,7 +265,7 @@ namespace EposFileImportService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [CollectionDataContract(Name = "ArrayOfCWebTemplate", Namespace = "http://www.jalnodex.co.uk/FileImportService", ItemName = "cWebTemplate")]
+    [CollectionDataContract(Name = "ArrayOfCWebTemplate", Namespace = "http://www.pos-vendor.example/FileImportService", ItemName = "cWebTemplate")]
     public partial class ArrayOfCWebTemplate : System.Collections.Generic.List<EposFileImportService.cWebTemplate>
     {
     }

@@ -5,7 +5,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ProductReturnStruct", Namespace="http://pos-services.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProductReturnStruct", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class ProductReturnStruct : object {
         
         private bool bErrorField;
@@ -59,7 +59,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ProductStruct", Namespace="http://pos-services.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProductStruct", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class ProductStruct : object {
         
         private long lIDField;

@@ -611,7 +611,7 @@ namespace EposFileImportService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cCheckSuspendedStatusResult", Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cCheckSuspendedStatusResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public class cCheckSuspendedStatusResult
     {
         

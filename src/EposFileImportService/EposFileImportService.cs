@@ -1079,13 +1079,13 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCRenvaDexUserRec", Namespace="http://www.vendor.example/FileImportService", ItemName="cRenvaDexUserRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCRenvaDexUserRec", Namespace="http://www.pos-vendor.example/FileImportService", ItemName="cRenvaDexUserRec")]
     public class ArrayOfCRenvaDexUserRec : System.Collections.Generic.List<cRenvaDexUserRec> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cRenvaDexUserRec", Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cRenvaDexUserRec", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cRenvaDexUserRec : object {
         
         private string m_szUSERIDField;

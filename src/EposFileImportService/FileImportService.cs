@@ -4,7 +4,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetFileFromRenvaDexDataResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileFromRenvaDexDataResponse", Namespace="http://www.jalnodex.co.uk/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileFromRenvaDexDataResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetFileFromRenvaDexDataResponseBody Body;
 
         public GetFileFromRenvaDexDataResponse() {
@@ -17,7 +17,7 @@ namespace EposFileImportService {
 
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class GetFileFromRenvaDexDataResponseBody {
                 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -36,7 +36,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class LogOffSessionRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogOffSession", Namespace="http://www.jalnodex.co.uk/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogOffSession", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.LogOffSessionRequestBody Body;
 
         public LogOffSessionRequest() {
@@ -49,7 +49,7 @@ namespace EposFileImportService {
 
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class LogOffSessionRequestBody {
                 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -72,7 +72,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class LogOffSessionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogOffSessionResponse", Namespace="http://www.jalnodex.co.uk/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogOffSessionResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.LogOffSessionResponseBody Body;
 
         public LogOffSessionResponse() {
@@ -85,7 +85,7 @@ namespace EposFileImportService {
 
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class LogOffSessionResponseBody {
                 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -104,7 +104,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class LogonSessionRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogonSession", Namespace="http://www.jalnodex.co.uk/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogonSession", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.LogonSessionRequestBody Body;
 
         public LogonSessionRequest() {
@@ -117,7 +117,7 @@ namespace EposFileImportService {
 
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class LogonSessionRequestBody {
                 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -156,7 +156,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class LogonSessionResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogonSessionResponse", Namespace="http://www.jalnodex.co.uk/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LogonSessionResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.LogonSessionResponseBody Body;
 
         public LogonSessionResponse() {
@@ -169,7 +169,7 @@ namespace EposFileImportService {
 
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class LogonSessionResponseBody {
                 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -260,7 +260,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ServiceTestRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ServiceTest", Namespace="http://www.jalnodex.co.uk/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ServiceTest", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.ServiceTestRequestBody Body;
 
         public ServiceTestRequest() {
@@ -273,7 +273,7 @@ namespace EposFileImportService {
 
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class ServiceTestRequestBody {
                 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -308,7 +308,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ServiceTestResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ServiceTestResponse", Namespace="http://www.jalnodex.co.uk/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ServiceTestResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.ServiceTestResponseBody Body;
 
         public ServiceTestResponse() {
@@ -321,7 +321,7 @@ namespace EposFileImportService {
 
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class ServiceTestResponseBody {
                 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]

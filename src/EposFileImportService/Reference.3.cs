@@ -4,7 +4,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetRenvaDexUserListResult", Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetRenvaDexUserListResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cGetRenvaDexUserListResult : object {
         
         private eNumErrorStatus m_eStatusField;
@@ -44,7 +44,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cWebServiceCallResult", Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cWebServiceCallResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cWebServiceCallResult : object {
         
         private eNumErrorStatus m_eStatusField;
@@ -503,7 +503,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetUpdateFileResult", Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetUpdateFileResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cGetUpdateFileResult : object {
         
         private byte[] m_arrDataField;
@@ -554,7 +554,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cServerFilesResult", Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cServerFilesResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cServerFilesResult : object {
         
         private ArrayOfCServerFileList m_arrFilesField;
@@ -594,13 +594,13 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCServerFileList", Namespace="http://www.jalnodex.co.uk/FileImportService", ItemName="cServerFileList")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCServerFileList", Namespace="http://www.pos-vendor.example/FileImportService", ItemName="cServerFileList")]
     public class ArrayOfCServerFileList : System.Collections.Generic.List<cServerFileList> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cServerFileList", Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cServerFileList", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cServerFileList : object {
         
         private string m_szFileNameField;
@@ -642,7 +642,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetWebUpdateFileResult", Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetWebUpdateFileResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cGetWebUpdateFileResult : object {
         
         private bool m_bErrorField;
@@ -693,7 +693,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetApplicationFileResult", Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetApplicationFileResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cGetApplicationFileResult : object {
         
         private bool m_bErrorField;
@@ -766,7 +766,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cLoginResult", Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cLoginResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cLoginResult : object {
         
         private eNumErrorStatus m_eErrorCodeField;
@@ -817,7 +817,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cServiceTestResult", Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cServiceTestResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cServiceTestResult : object {
         
         private string m_szVersionField;
@@ -901,7 +901,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="CategoryReturnStruct", Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CategoryReturnStruct", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class CategoryReturnStruct : object {
         
         private bool bErrorField;
@@ -979,7 +979,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="SubCatStruct", Namespace="http://www.jalnodex.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SubCatStruct", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class SubCatStruct : object {
         
         private long lIDField;

@@ -3,7 +3,7 @@ namespace EposFileImportService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetImageFileResult", Namespace="http://www.eposvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetImageFileResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public class cGetImageFileResult : object {
         
         private byte[] m_arrDataField;
@@ -79,7 +79,7 @@ namespace EposFileImportService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="BioTemplateFile", Namespace="http://www.eposvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BioTemplateFile", Namespace="http://www.pos-vendor.example/FileImportService")]
     public class BioTemplateFile : object {
         
         private long m_lClerkIDField;
@@ -113,7 +113,7 @@ namespace EposFileImportService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="BioTemplateItem", Namespace="http://www.eposvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BioTemplateItem", Namespace="http://www.pos-vendor.example/FileImportService")]
     public class BioTemplateItem : object {
         
         private long m_lFingerIDField;
@@ -147,7 +147,7 @@ namespace EposFileImportService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="RequestBioTemplatesResult", Namespace="http://www.eposvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RequestBioTemplatesResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public class RequestBioTemplatesResult : object {
         
         private bool m_bErrorField;
@@ -209,7 +209,7 @@ namespace EposFileImportService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ClerkBioFileInfo", Namespace="http://www.eposvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ClerkBioFileInfo", Namespace="http://www.pos-vendor.example/FileImportService")]
     public class ClerkBioFileInfo : object {
         
         private long m_lClerkIDField;
@@ -485,7 +485,7 @@ namespace EposFileImportService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cUnflagRepatch", Namespace="http://www.eposvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cUnflagRepatch", Namespace="http://www.pos-vendor.example/FileImportService")]
     public class cUnflagRepatch : object {
         
         private bool m_bErrorField;
@@ -519,13 +519,13 @@ namespace EposFileImportService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCHeaderInfo", Namespace="http://www.eposvendor.example/FileImportService", ItemName="cHeaderInfo")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCHeaderInfo", Namespace="http://www.pos-vendor.example/FileImportService", ItemName="cHeaderInfo")]
     public class ArrayOfCHeaderInfo : System.Collections.Generic.List<cHeaderInfo> {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cHeaderInfo", Namespace="http://www.eposvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cHeaderInfo", Namespace="http://www.pos-vendor.example/FileImportService")]
     public class cHeaderInfo : object {
         
         private string m_szNameField;
@@ -559,7 +559,7 @@ namespace EposFileImportService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cProxyRequestResult", Namespace="http://www.eposvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cProxyRequestResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public class cProxyRequestResult : object {
         
         private bool m_bErrorField;

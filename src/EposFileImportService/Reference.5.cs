@@ -11,7 +11,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class RemoveUpdateFileV2Request {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RemoveUpdateFileV2", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RemoveUpdateFileV2", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.RemoveUpdateFileV2RequestBody Body;
         
         public RemoveUpdateFileV2Request() {
@@ -27,7 +27,7 @@ namespace EposFileImportService {
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class RemoveUpdateFileV2RequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -69,7 +69,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class RemoveUpdateFileV2Response {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RemoveUpdateFileV2Response", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RemoveUpdateFileV2Response", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.RemoveUpdateFileV2ResponseBody Body;
         
         public RemoveUpdateFileV2Response() {
@@ -85,7 +85,7 @@ namespace EposFileImportService {
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class RemoveUpdateFileV2ResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -191,7 +191,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class CheckForUpdatesRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckForUpdates", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckForUpdates", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.CheckForUpdatesRequestBody Body;
         
         public CheckForUpdatesRequest() {
@@ -207,7 +207,7 @@ namespace EposFileImportService {
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class CheckForUpdatesRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -249,7 +249,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class CheckForUpdatesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckForUpdatesResponse", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckForUpdatesResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.CheckForUpdatesResponseBody Body;
         
         public CheckForUpdatesResponse() {
@@ -265,7 +265,7 @@ namespace EposFileImportService {
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class CheckForUpdatesResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -287,7 +287,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ImportPosLinkImageFileRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ImportPosLinkImageFile", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ImportPosLinkImageFile", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.ImportPosLinkImageFileRequestBody Body;
         
         public ImportPosLinkImageFileRequest() {
@@ -303,7 +303,7 @@ namespace EposFileImportService {
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class ImportPosLinkImageFileRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -353,7 +353,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ImportPosLinkImageFileResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ImportPosLinkImageFileResponse", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ImportPosLinkImageFileResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.ImportPosLinkImageFileResponseBody Body;
         
         public ImportPosLinkImageFileResponse() {
@@ -369,7 +369,7 @@ namespace EposFileImportService {
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class ImportPosLinkImageFileResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -391,7 +391,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ImportPosLinkFilev2Request {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ImportPosLinkFilev2", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ImportPosLinkFilev2", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.ImportPosLinkFilev2RequestBody Body;
         
         public ImportPosLinkFilev2Request() {
@@ -407,7 +407,7 @@ namespace EposFileImportService {
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class ImportPosLinkFilev2RequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -465,7 +465,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class ImportPosLinkFilev2Response {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="ImportPosLinkFilev2Response", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ImportPosLinkFilev2Response", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.ImportPosLinkFilev2ResponseBody Body;
         
         public ImportPosLinkFilev2Response() {
@@ -481,7 +481,7 @@ namespace EposFileImportService {
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class ImportPosLinkFilev2ResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -503,7 +503,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetProgramRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetProgram", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetProgram", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetProgramRequestBody Body;
         
         public GetProgramRequest() {
@@ -519,7 +519,7 @@ namespace EposFileImportService {
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class GetProgramRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -581,7 +581,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetProgramResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetProgramResponse", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetProgramResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetProgramResponseBody Body;
         
         public GetProgramResponse() {
@@ -597,7 +597,7 @@ namespace EposFileImportService {
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class GetProgramResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]

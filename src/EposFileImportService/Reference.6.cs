@@ -140,7 +140,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetRenvaDexUserListRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetRenvaDexUserList", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetRenvaDexUserList", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public GetRenvaDexUserListRequestBody Body;
         
         public GetRenvaDexUserListRequest() {
@@ -153,7 +153,7 @@ namespace EposFileImportService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class GetRenvaDexUserListRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -184,7 +184,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetRenvaDexUserListResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetRenvaDexUserListResponse", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetRenvaDexUserListResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public GetRenvaDexUserListResponseBody Body;
         
         public GetRenvaDexUserListResponse() {
@@ -197,7 +197,7 @@ namespace EposFileImportService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class GetRenvaDexUserListResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -216,7 +216,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class RecieveClerkMessageFileRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RecieveClerkMessageFile", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RecieveClerkMessageFile", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public RecieveClerkMessageFileRequestBody Body;
         
         public RecieveClerkMessageFileRequest() {
@@ -229,7 +229,7 @@ namespace EposFileImportService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class RecieveClerkMessageFileRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -272,7 +272,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class RecieveClerkMessageFileResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RecieveClerkMessageFileResponse", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RecieveClerkMessageFileResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public RecieveClerkMessageFileResponseBody Body;
         
         public RecieveClerkMessageFileResponse() {
@@ -285,7 +285,7 @@ namespace EposFileImportService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class RecieveClerkMessageFileResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]

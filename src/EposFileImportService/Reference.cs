@@ -3,7 +3,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cCheckLicenceResult", Namespace="http://www.posvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cCheckLicenceResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cCheckLicenceResult {
         
         private EposFileImportService.enumCheckLicenceStatus m_eStatusField;
@@ -213,7 +213,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetCredentialsResult", Namespace="http://www.posvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetCredentialsResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cGetCredentialsResult {
         
         private bool m_bErrorField;
@@ -267,7 +267,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cLicenceFileResult", Namespace="http://www.posvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cLicenceFileResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cLicenceFileResult {
         
         private byte[] m_arrDataField;
@@ -321,7 +321,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cRemoveUpdateFileResult", Namespace="http://www.posvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cRemoveUpdateFileResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cRemoveUpdateFileResult {
         
         private bool m_bErrorField;
@@ -351,7 +351,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cCheckForUpdatesResult", Namespace="http://www.posvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cCheckForUpdatesResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cCheckForUpdatesResult {
         
         private EposFileImportService.ArrayOfCFileList m_arrFilesField;
@@ -405,13 +405,13 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCFileList", Namespace="http://www.posvendor.example/FileImportService", ItemName="cFileList")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCFileList", Namespace="http://www.pos-vendor.example/FileImportService", ItemName="cFileList")]
     public partial class ArrayOfCFileList : System.Collections.Generic.List<EposFileImportService.cFileList> {
     }
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cFileList", Namespace="http://www.posvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cFileList", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cFileList {
         
         private string m_szUpdateFolderField;
@@ -465,7 +465,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Import_Result", Namespace="http://www.posvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Import_Result", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class Import_Result {
         
         private long lErrorsField;
@@ -507,7 +507,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetProgramResult", Namespace="http://www.posvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetProgramResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cGetProgramResult {
         
         private bool m_bErrorField;
@@ -573,19 +573,19 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCFieldInfo", Namespace="http://www.posvendor.example/FileImportService", ItemName="cFieldInfo")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCFieldInfo", Namespace="http://www.pos-vendor.example/FileImportService", ItemName="cFieldInfo")]
     public partial class ArrayOfCFieldInfo : System.Collections.Generic.List<EposFileImportService.cFieldInfo> {
     }
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCDataLine", Namespace="http://www.posvendor.example/FileImportService", ItemName="cDataLine")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCDataLine", Namespace="http://www.pos-vendor.example/FileImportService", ItemName="cDataLine")]
     public partial class ArrayOfCDataLine : System.Collections.Generic.List<EposFileImportService.cDataLine> {
     }
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cFieldInfo", Namespace="http://www.posvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cFieldInfo", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cFieldInfo {
         
         private string m_szFieldField;
@@ -615,7 +615,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cDataLine", Namespace="http://www.posvendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cDataLine", Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class cDataLine {
         
         private byte[] m_arrBytesField;

@@ -5,7 +5,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cEcrInfo4", Namespace="http://www.ibs-systems.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cEcrInfo4", Namespace="http://www.pos-vendor.example/FileImportService")]
     public class cEcrInfo4 {
         
         private string m_szCompanyCodeField;
@@ -671,7 +671,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cHeartBeatv4Result", Namespace="http://www.ibs-systems.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cHeartBeatv4Result", Namespace="http://www.pos-vendor.example/FileImportService")]
     public class cHeartBeatv4Result {
         
         private long m_lErrorCodeField;
@@ -1091,7 +1091,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cCheckForImagesUpdatesResult", Namespace="http://www.ibs-systems.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cCheckForImagesUpdatesResult", Namespace="http://www.pos-vendor.example/FileImportService")]
     public class cCheckForImagesUpdatesResult {
         
         private ArrayOfCImageFileList m_arrFilesField;
@@ -1145,13 +1145,13 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCImageFileList", Namespace="http://www.ibs-systems.co.uk/FileImportService", ItemName="cImageFileList")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCImageFileList", Namespace="http://www.pos-vendor.example/FileImportService", ItemName="cImageFileList")]
     public class ArrayOfCImageFileList : System.Collections.Generic.List<cImageFileList> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cImageFileList", Namespace="http://www.ibs-systems.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cImageFileList", Namespace="http://www.pos-vendor.example/FileImportService")]
     public class cImageFileList {
         
         private string m_szFileNameField;

@@ -92,7 +92,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetCategoryRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCategory", Namespace="http://www.tellerio-systems.co.uk/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCategory", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetCategoryRequestBody Body;
         
         public GetCategoryRequest() {
@@ -105,7 +105,7 @@ namespace EposFileImportService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tellerio-systems.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class GetCategoryRequestBody : object {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -132,7 +132,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetCategoryResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCategoryResponse", Namespace="http://www.tellerio-systems.co.uk/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCategoryResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetCategoryResponseBody Body;
         
         public GetCategoryResponse() {
@@ -145,7 +145,7 @@ namespace EposFileImportService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tellerio-systems.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class GetCategoryResponseBody : object {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -164,7 +164,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetStockItemsRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetStockItems", Namespace="http://www.tellerio-systems.co.uk/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetStockItems", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetStockItemsRequestBody Body;
         
         public GetStockItemsRequest() {
@@ -177,7 +177,7 @@ namespace EposFileImportService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tellerio-systems.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class GetStockItemsRequestBody : object {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -220,7 +220,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetStockItemsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetStockItemsResponse", Namespace="http://www.tellerio-systems.co.uk/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetStockItemsResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetStockItemsResponseBody Body;
         
         public GetStockItemsResponse() {
@@ -233,7 +233,7 @@ namespace EposFileImportService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tellerio-systems.co.uk/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class GetStockItemsResponseBody : object {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -468,7 +468,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class RemoveBeatRequestRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RemoveBeatRequest", Namespace="http://www.tellerio-systems.co.uk/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RemoveBeatRequest", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.RemoveBeatRequestRequestBody Body;
         
         public RemoveBeatRequestRequest() {

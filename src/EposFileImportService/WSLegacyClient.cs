@@ -5,7 +5,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class GetUpdateFileV2Request {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUpdateFileV2", Namespace="http://www.vendor.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUpdateFileV2", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetUpdateFileV2RequestBody Body;
         
         public GetUpdateFileV2Request() {
@@ -18,7 +18,7 @@ namespace EposFileImportService {
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.CodeDom.Compiler.GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.vendor.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public class GetUpdateFileV2RequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]

@@ -4,7 +4,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tillsoft.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class GetFileListFromServerRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -35,7 +35,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetFileListFromServerResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileListFromServerResponse", Namespace="http://www.tillsoft.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileListFromServerResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetFileListFromServerResponseBody Body;
         
         public GetFileListFromServerResponse() {
@@ -48,7 +48,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tillsoft.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class GetFileListFromServerResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -67,7 +67,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetFileFromServerRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileFromServer", Namespace="http://www.tillsoft.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileFromServer", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetFileFromServerRequestBody Body;
         
         public GetFileFromServerRequest() {
@@ -80,7 +80,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tillsoft.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class GetFileFromServerRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -115,7 +115,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetFileFromServerResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileFromServerResponse", Namespace="http://www.tillsoft.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileFromServerResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetFileFromServerResponseBody Body;
         
         public GetFileFromServerResponse() {
@@ -128,7 +128,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tillsoft.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class GetFileFromServerResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -147,7 +147,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetApplicationFileRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetApplicationFile", Namespace="http://www.tillsoft.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetApplicationFile", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetApplicationFileRequestBody Body;
         
         public GetApplicationFileRequest() {
@@ -160,7 +160,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tillsoft.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class GetApplicationFileRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -207,7 +207,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetApplicationFileResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetApplicationFileResponse", Namespace="http://www.tillsoft.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetApplicationFileResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetApplicationFileResponseBody Body;
         
         public GetApplicationFileResponse() {
@@ -220,7 +220,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tillsoft.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class GetApplicationFileResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -239,7 +239,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetSupportFileRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSupportFile", Namespace="http://www.tillsoft.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSupportFile", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetSupportFileRequestBody Body;
         
         public GetSupportFileRequest() {
@@ -252,7 +252,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tillsoft.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class GetSupportFileRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -279,7 +279,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetSupportFileResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSupportFileResponse", Namespace="http://www.tillsoft.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetSupportFileResponse", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetSupportFileResponseBody Body;
         
         public GetSupportFileResponse() {
@@ -292,7 +292,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tillsoft.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class GetSupportFileResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -311,7 +311,7 @@ namespace EposFileImportService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetFileFromRenvaDexDataRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileFromRenvaDexData", Namespace="http://www.tillsoft.example/FileImportService", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileFromRenvaDexData", Namespace="http://www.pos-vendor.example/FileImportService", Order=0)]
         public EposFileImportService.GetFileFromRenvaDexDataRequestBody Body;
         
         public GetFileFromRenvaDexDataRequest() {
@@ -324,7 +324,7 @@ namespace EposFileImportService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.tillsoft.example/FileImportService")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pos-vendor.example/FileImportService")]
     public partial class GetFileFromRenvaDexDataRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]

@@ -231,6 +231,8 @@ namespace SoapApis.FileImport
             }
         }
 
+        // The service's result names this member m_szJalnoDexDomain; CopyClass copies by that name.
+        [Newtonsoft.Json.JsonProperty("m_szJalnoDexDomain")]
         public string m_szTELLERIOSystemsDomain
         {
             get
