@@ -20,10 +20,6 @@ namespace EposFileImportService {
         
         public AddTemplateRequest() {
         }
-        
-        public AddTemplateRequest(EposFileImportService.AddTemplateRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -42,12 +38,6 @@ namespace EposFileImportService {
         
         public AddTemplateRequestBody() {
         }
-        
-        public AddTemplateRequestBody(string szCompanyCode, EposFileImportService.cWebTemplate objTemplate, bool bDelete) {
-            this.szCompanyCode = szCompanyCode;
-            this.objTemplate = objTemplate;
-            this.bDelete = bDelete;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -59,10 +49,6 @@ namespace EposFileImportService {
         public EposFileImportService.AddTemplateResponseBody Body;
         
         public AddTemplateResponse() {
-        }
-        
-        public AddTemplateResponse(EposFileImportService.AddTemplateResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -76,10 +62,6 @@ namespace EposFileImportService {
         
         public AddTemplateResponseBody() {
         }
-        
-        public AddTemplateResponseBody(bool AddTemplateResult) {
-            this.AddTemplateResult = AddTemplateResult;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -91,10 +73,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetTemplatesRequestBody Body;
         
         public GetTemplatesRequest() {
-        }
-        
-        public GetTemplatesRequest(EposFileImportService.GetTemplatesRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -108,10 +86,6 @@ namespace EposFileImportService {
         
         public GetTemplatesRequestBody() {
         }
-        
-        public GetTemplatesRequestBody(string szCompanyCode) {
-            this.szCompanyCode = szCompanyCode;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -123,10 +97,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetTemplatesResponseBody Body;
         
         public GetTemplatesResponse() {
-        }
-        
-        public GetTemplatesResponse(EposFileImportService.GetTemplatesResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -140,10 +110,6 @@ namespace EposFileImportService {
         
         public GetTemplatesResponseBody() {
         }
-        
-        public GetTemplatesResponseBody(EposFileImportService.cGetTemplatesResult GetTemplatesResult) {
-            this.GetTemplatesResult = GetTemplatesResult;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -155,10 +121,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetKVReleasesRequestBody Body;
         
         public GetKVReleasesRequest() {
-        }
-        
-        public GetKVReleasesRequest(EposFileImportService.GetKVReleasesRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -181,10 +143,6 @@ namespace EposFileImportService {
         
         public GetKVReleasesResponse() {
         }
-        
-        public GetKVReleasesResponse(EposFileImportService.GetKVReleasesResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -205,10 +163,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetPaymentCodeRequestBody Body;
         
         public GetPaymentCodeRequest() {
-        }
-        
-        public GetPaymentCodeRequest(EposFileImportService.GetPaymentCodeRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -231,10 +185,6 @@ namespace EposFileImportService {
         
         public GetPaymentCodeResponse() {
         }
-        
-        public GetPaymentCodeResponse(EposFileImportService.GetPaymentCodeResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -255,10 +205,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetLicenceNumberRequestBody Body;
         
         public GetLicenceNumberRequest() {
-        }
-        
-        public GetLicenceNumberRequest(EposFileImportService.GetLicenceNumberRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -293,17 +239,6 @@ namespace EposFileImportService {
         
         public GetLicenceNumberRequestBody() {
         }
-        
-        public GetLicenceNumberRequestBody(string sCompanyCode, string szLocation, long lTillNo, string szDescription, string szIPAddress, string szPCID, string szPosVersion, int iGenMethod) {
-            this.sCompanyCode = sCompanyCode;
-            this.szLocation = szLocation;
-            this.lTillNo = lTillNo;
-            this.szDescription = szDescription;
-            this.szIPAddress = szIPAddress;
-            this.szPCID = szPCID;
-            this.szPosVersion = szPosVersion;
-            this.iGenMethod = iGenMethod;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -315,10 +250,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetLicenceNumberResponseBody Body;
         
         public GetLicenceNumberResponse() {
-        }
-        
-        public GetLicenceNumberResponse(EposFileImportService.GetLicenceNumberResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -332,10 +263,6 @@ namespace EposFileImportService {
         
         public GetLicenceNumberResponseBody() {
         }
-        
-        public GetLicenceNumberResponseBody(EposFileImportService.cCheckLicenceResult GetLicenceNumberResult) {
-            this.GetLicenceNumberResult = GetLicenceNumberResult;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -347,10 +274,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetCredentialsRequestBody Body;
         
         public GetCredentialsRequest() {
-        }
-        
-        public GetCredentialsRequest(EposFileImportService.GetCredentialsRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -373,13 +296,6 @@ namespace EposFileImportService {
         
         public GetCredentialsRequestBody() {
         }
-        
-        public GetCredentialsRequestBody(string sKey, string sCompanyCode, string szLocation, long lTillNo) {
-            this.sKey = sKey;
-            this.sCompanyCode = sCompanyCode;
-            this.szLocation = szLocation;
-            this.lTillNo = lTillNo;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -391,10 +307,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetCredentialsResponseBody Body;
         
         public GetCredentialsResponse() {
-        }
-        
-        public GetCredentialsResponse(EposFileImportService.GetCredentialsResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -408,10 +320,6 @@ namespace EposFileImportService {
         
         public GetCredentialsResponseBody() {
         }
-        
-        public GetCredentialsResponseBody(EposFileImportService.cGetCredentialsResult GetCredentialsResult) {
-            this.GetCredentialsResult = GetCredentialsResult;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -423,10 +331,6 @@ namespace EposFileImportService {
         public EposFileImportService.CheckPosLinkLicenceRequestBody Body;
         
         public CheckPosLinkLicenceRequest() {
-        }
-        
-        public CheckPosLinkLicenceRequest(EposFileImportService.CheckPosLinkLicenceRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -485,25 +389,6 @@ namespace EposFileImportService {
         
         public CheckPosLinkLicenceRequestBody() {
         }
-        
-        public CheckPosLinkLicenceRequestBody(string sCompanyCode, string szLocation, long lTillNo, string szDescription, string szIPAddress, long lLicenceNo, string szPCID, bool bLicenceFileValid, string szPaycodeEntered, string szPosLinkVersion, long lDaysToExpire, bool bExtraCodeEntered, int iPCSerialNoGenMethod, long lRemainingDays, bool bDotNet4Compatable, int iTLSStatus) {
-            this.sCompanyCode = sCompanyCode;
-            this.szLocation = szLocation;
-            this.lTillNo = lTillNo;
-            this.szDescription = szDescription;
-            this.szIPAddress = szIPAddress;
-            this.lLicenceNo = lLicenceNo;
-            this.szPCID = szPCID;
-            this.bLicenceFileValid = bLicenceFileValid;
-            this.szPaycodeEntered = szPaycodeEntered;
-            this.szPosLinkVersion = szPosLinkVersion;
-            this.lDaysToExpire = lDaysToExpire;
-            this.bExtraCodeEntered = bExtraCodeEntered;
-            this.iPCSerialNoGenMethod = iPCSerialNoGenMethod;
-            this.lRemainingDays = lRemainingDays;
-            this.bDotNet4Compatable = bDotNet4Compatable;
-            this.iTLSStatus = iTLSStatus;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -515,10 +400,6 @@ namespace EposFileImportService {
         public EposFileImportService.CheckPosLinkLicenceResponseBody Body;
         
         public CheckPosLinkLicenceResponse() {
-        }
-        
-        public CheckPosLinkLicenceResponse(EposFileImportService.CheckPosLinkLicenceResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -532,10 +413,6 @@ namespace EposFileImportService {
         
         public CheckPosLinkLicenceResponseBody() {
         }
-        
-        public CheckPosLinkLicenceResponseBody(EposFileImportService.cCheckLicenceResult CheckPosLinkLicenceResult) {
-            this.CheckPosLinkLicenceResult = CheckPosLinkLicenceResult;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -547,10 +424,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetLicenceFilev2RequestBody Body;
         
         public GetLicenceFilev2Request() {
-        }
-        
-        public GetLicenceFilev2Request(EposFileImportService.GetLicenceFilev2RequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -579,15 +452,6 @@ namespace EposFileImportService {
         
         public GetLicenceFilev2RequestBody() {
         }
-        
-        public GetLicenceFilev2RequestBody(long lLicenceNo, string szPCID, int iTillNo, string szTillDesc, string szIPAddress, string szPosLinkVersion) {
-            this.lLicenceNo = lLicenceNo;
-            this.szPCID = szPCID;
-            this.iTillNo = iTillNo;
-            this.szTillDesc = szTillDesc;
-            this.szIPAddress = szIPAddress;
-            this.szPosLinkVersion = szPosLinkVersion;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -599,10 +463,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetLicenceFilev2ResponseBody Body;
         
         public GetLicenceFilev2Response() {
-        }
-        
-        public GetLicenceFilev2Response(EposFileImportService.GetLicenceFilev2ResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -616,10 +476,6 @@ namespace EposFileImportService {
         
         public GetLicenceFilev2ResponseBody() {
         }
-        
-        public GetLicenceFilev2ResponseBody(EposFileImportService.cLicenceFileResult GetLicenceFilev2Result) {
-            this.GetLicenceFilev2Result = GetLicenceFilev2Result;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -631,10 +487,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetLicenceFileRequestBody Body;
         
         public GetLicenceFileRequest() {
-        }
-        
-        public GetLicenceFileRequest(EposFileImportService.GetLicenceFileRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -656,10 +508,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetLicenceFileResponseBody Body;
         
         public GetLicenceFileResponse() {
-        }
-        
-        public GetLicenceFileResponse(EposFileImportService.GetLicenceFileResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -691,10 +539,6 @@ namespace EposFileImportService {
         
         public HandleErrorResponse() {
         }
-        
-        public HandleErrorResponse(EposFileImportService.HandleErrorResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -715,10 +559,6 @@ namespace EposFileImportService {
         public EposFileImportService.MemFlushRequestBody Body;
         
         public MemFlushRequest() {
-        }
-        
-        public MemFlushRequest(EposFileImportService.MemFlushRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -741,10 +581,6 @@ namespace EposFileImportService {
         
         public MemFlushResponse() {
         }
-        
-        public MemFlushResponse(EposFileImportService.MemFlushResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -765,10 +601,6 @@ namespace EposFileImportService {
         public EposFileImportService.PollPrintJobsRequestBody Body;
         
         public PollPrintJobsRequest() {
-        }
-        
-        public PollPrintJobsRequest(EposFileImportService.PollPrintJobsRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -791,10 +623,6 @@ namespace EposFileImportService {
         
         public PollPrintJobsResponse() {
         }
-        
-        public PollPrintJobsResponse(EposFileImportService.PollPrintJobsResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -815,10 +643,6 @@ namespace EposFileImportService {
         public EposFileImportService.SendKeepAliveRequestBody Body;
         
         public SendKeepAliveRequest() {
-        }
-        
-        public SendKeepAliveRequest(EposFileImportService.SendKeepAliveRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -841,10 +665,6 @@ namespace EposFileImportService {
         
         public SendKeepAliveResponse() {
         }
-        
-        public SendKeepAliveResponse(EposFileImportService.SendKeepAliveResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -865,10 +685,6 @@ namespace EposFileImportService {
         public EposFileImportService.RequestSupportRequestBody Body;
         
         public RequestSupportRequest() {
-        }
-        
-        public RequestSupportRequest(EposFileImportService.RequestSupportRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -891,10 +707,6 @@ namespace EposFileImportService {
         
         public RequestSupportResponse() {
         }
-        
-        public RequestSupportResponse(EposFileImportService.RequestSupportResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -915,10 +727,6 @@ namespace EposFileImportService {
         public EposFileImportService.ClearCacheRequestBody Body;
         
         public ClearCacheRequest() {
-        }
-        
-        public ClearCacheRequest(EposFileImportService.ClearCacheRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -941,10 +749,6 @@ namespace EposFileImportService {
         
         public ClearCacheResponse() {
         }
-        
-        public ClearCacheResponse(EposFileImportService.ClearCacheResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -965,10 +769,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetServerInfoRequestBody Body;
         
         public GetServerInfoRequest() {
-        }
-        
-        public GetServerInfoRequest(EposFileImportService.GetServerInfoRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -991,10 +791,6 @@ namespace EposFileImportService {
         
         public GetServerInfoResponse() {
         }
-        
-        public GetServerInfoResponse(EposFileImportService.GetServerInfoResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1015,10 +811,6 @@ namespace EposFileImportService {
         public EposFileImportService.SetSystemPasswordRequestBody Body;
         
         public SetSystemPasswordRequest() {
-        }
-        
-        public SetSystemPasswordRequest(EposFileImportService.SetSystemPasswordRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1041,10 +833,6 @@ namespace EposFileImportService {
         
         public SetSystemPasswordResponse() {
         }
-        
-        public SetSystemPasswordResponse(EposFileImportService.SetSystemPasswordResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1065,10 +853,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetCompanyDetailsRequestBody Body;
         
         public GetCompanyDetailsRequest() {
-        }
-        
-        public GetCompanyDetailsRequest(EposFileImportService.GetCompanyDetailsRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1091,10 +875,6 @@ namespace EposFileImportService {
         
         public GetCompanyDetailsResponse() {
         }
-        
-        public GetCompanyDetailsResponse(EposFileImportService.GetCompanyDetailsResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1115,10 +895,6 @@ namespace EposFileImportService {
         public EposFileImportService.AddDomainRequestBody Body;
         
         public AddDomainRequest() {
-        }
-        
-        public AddDomainRequest(EposFileImportService.AddDomainRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1141,10 +917,6 @@ namespace EposFileImportService {
         
         public AddDomainResponse() {
         }
-        
-        public AddDomainResponse(EposFileImportService.AddDomainResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1165,10 +937,6 @@ namespace EposFileImportService {
         public EposFileImportService.CheckProvisionStatusRequestBody Body;
         
         public CheckProvisionStatusRequest() {
-        }
-        
-        public CheckProvisionStatusRequest(EposFileImportService.CheckProvisionStatusRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1191,10 +959,6 @@ namespace EposFileImportService {
         
         public CheckProvisionStatusResponse() {
         }
-        
-        public CheckProvisionStatusResponse(EposFileImportService.CheckProvisionStatusResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1215,10 +979,6 @@ namespace EposFileImportService {
         public EposFileImportService.AddNewCompanyRequestBody Body;
         
         public AddNewCompanyRequest() {
-        }
-        
-        public AddNewCompanyRequest(EposFileImportService.AddNewCompanyRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1241,10 +1001,6 @@ namespace EposFileImportService {
         
         public AddNewCompanyResponse() {
         }
-        
-        public AddNewCompanyResponse(EposFileImportService.AddNewCompanyResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1265,10 +1021,6 @@ namespace EposFileImportService {
         public EposFileImportService.PullWeatherRequestBody Body;
         
         public PullWeatherRequest() {
-        }
-        
-        public PullWeatherRequest(EposFileImportService.PullWeatherRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1291,10 +1043,6 @@ namespace EposFileImportService {
         
         public PullWeatherResponse() {
         }
-        
-        public PullWeatherResponse(EposFileImportService.PullWeatherResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1315,10 +1063,6 @@ namespace EposFileImportService {
         public EposFileImportService.SetCompanyAutoDiscoveryRequestBody Body;
         
         public SetCompanyAutoDiscoveryRequest() {
-        }
-        
-        public SetCompanyAutoDiscoveryRequest(EposFileImportService.SetCompanyAutoDiscoveryRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1341,10 +1085,6 @@ namespace EposFileImportService {
         
         public SetCompanyAutoDiscoveryResponse() {
         }
-        
-        public SetCompanyAutoDiscoveryResponse(EposFileImportService.SetCompanyAutoDiscoveryResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1365,10 +1105,6 @@ namespace EposFileImportService {
         public EposFileImportService.StartSQLServicesRequestBody Body;
         
         public StartSQLServicesRequest() {
-        }
-        
-        public StartSQLServicesRequest(EposFileImportService.StartSQLServicesRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1391,10 +1127,6 @@ namespace EposFileImportService {
         
         public StartSQLServicesResponse() {
         }
-        
-        public StartSQLServicesResponse(EposFileImportService.StartSQLServicesResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1415,10 +1147,6 @@ namespace EposFileImportService {
         public EposFileImportService.DeleteEmptyUpdateFoldersRequestBody Body;
         
         public DeleteEmptyUpdateFoldersRequest() {
-        }
-        
-        public DeleteEmptyUpdateFoldersRequest(EposFileImportService.DeleteEmptyUpdateFoldersRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1441,10 +1169,6 @@ namespace EposFileImportService {
         
         public DeleteEmptyUpdateFoldersResponse() {
         }
-        
-        public DeleteEmptyUpdateFoldersResponse(EposFileImportService.DeleteEmptyUpdateFoldersResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1465,10 +1189,6 @@ namespace EposFileImportService {
         public EposFileImportService.SetPrinterDocStatusRequestBody Body;
         
         public SetPrinterDocStatusRequest() {
-        }
-        
-        public SetPrinterDocStatusRequest(EposFileImportService.SetPrinterDocStatusRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1491,10 +1211,6 @@ namespace EposFileImportService {
         
         public SetPrinterDocStatusResponse() {
         }
-        
-        public SetPrinterDocStatusResponse(EposFileImportService.SetPrinterDocStatusResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1515,10 +1231,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetPrinterDocsRequestBody Body;
         
         public GetPrinterDocsRequest() {
-        }
-        
-        public GetPrinterDocsRequest(EposFileImportService.GetPrinterDocsRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1541,10 +1253,6 @@ namespace EposFileImportService {
         
         public GetPrinterDocsResponse() {
         }
-        
-        public GetPrinterDocsResponse(EposFileImportService.GetPrinterDocsResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1565,10 +1273,6 @@ namespace EposFileImportService {
         public EposFileImportService.AddPrinterDocRequestBody Body;
         
         public AddPrinterDocRequest() {
-        }
-        
-        public AddPrinterDocRequest(EposFileImportService.AddPrinterDocRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1591,10 +1295,6 @@ namespace EposFileImportService {
         
         public AddPrinterDocResponse() {
         }
-        
-        public AddPrinterDocResponse(EposFileImportService.AddPrinterDocResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1615,10 +1315,6 @@ namespace EposFileImportService {
         public EposFileImportService.ValidateCompanyCredentialsRequestBody Body;
         
         public ValidateCompanyCredentialsRequest() {
-        }
-        
-        public ValidateCompanyCredentialsRequest(EposFileImportService.ValidateCompanyCredentialsRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1641,10 +1337,6 @@ namespace EposFileImportService {
         
         public ValidateCompanyCredentialsResponse() {
         }
-        
-        public ValidateCompanyCredentialsResponse(EposFileImportService.ValidateCompanyCredentialsResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1665,10 +1357,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetEftDeviceUpdatesRequestBody Body;
         
         public GetEftDeviceUpdatesRequest() {
-        }
-        
-        public GetEftDeviceUpdatesRequest(EposFileImportService.GetEftDeviceUpdatesRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1691,10 +1379,6 @@ namespace EposFileImportService {
         
         public GetEftDeviceUpdatesResponse() {
         }
-        
-        public GetEftDeviceUpdatesResponse(EposFileImportService.GetEftDeviceUpdatesResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1715,10 +1399,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetLocationsRequestBody Body;
         
         public GetLocationsRequest() {
-        }
-        
-        public GetLocationsRequest(EposFileImportService.GetLocationsRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1741,10 +1421,6 @@ namespace EposFileImportService {
         
         public GetLocationsResponse() {
         }
-        
-        public GetLocationsResponse(EposFileImportService.GetLocationsResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1765,10 +1441,6 @@ namespace EposFileImportService {
         public EposFileImportService.SetWorkspaceCompanyRequestBody Body;
         
         public SetWorkspaceCompanyRequest() {
-        }
-        
-        public SetWorkspaceCompanyRequest(EposFileImportService.SetWorkspaceCompanyRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1791,10 +1463,6 @@ namespace EposFileImportService {
         
         public SetWorkspaceCompanyResponse() {
         }
-        
-        public SetWorkspaceCompanyResponse(EposFileImportService.SetWorkspaceCompanyResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1815,10 +1483,6 @@ namespace EposFileImportService {
         public EposFileImportService.ListUsersRequestBody Body;
         
         public ListUsersRequest() {
-        }
-        
-        public ListUsersRequest(EposFileImportService.ListUsersRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1841,10 +1505,6 @@ namespace EposFileImportService {
         
         public UpdateCallSys_HeadOfficeRequest() {
         }
-        
-        public UpdateCallSys_HeadOfficeRequest(EposFileImportService.UpdateCallSys_HeadOfficeRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1865,10 +1525,6 @@ namespace EposFileImportService {
         public EposFileImportService.UpdateCallSys_HeadOfficeResponseBody Body;
         
         public UpdateCallSys_HeadOfficeResponse() {
-        }
-        
-        public UpdateCallSys_HeadOfficeResponse(EposFileImportService.UpdateCallSys_HeadOfficeResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1891,10 +1547,6 @@ namespace EposFileImportService {
         
         public UpdateCallSys_DealerCodesRequest() {
         }
-        
-        public UpdateCallSys_DealerCodesRequest(EposFileImportService.UpdateCallSys_DealerCodesRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1915,10 +1567,6 @@ namespace EposFileImportService {
         public EposFileImportService.UpdateCallSys_DealerCodesResponseBody Body;
         
         public UpdateCallSys_DealerCodesResponse() {
-        }
-        
-        public UpdateCallSys_DealerCodesResponse(EposFileImportService.UpdateCallSys_DealerCodesResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1941,10 +1589,6 @@ namespace EposFileImportService {
         
         public ShrinkDatabaseRequest() {
         }
-        
-        public ShrinkDatabaseRequest(EposFileImportService.ShrinkDatabaseRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1965,10 +1609,6 @@ namespace EposFileImportService {
         public EposFileImportService.ShrinkDatabaseResponseBody Body;
         
         public ShrinkDatabaseResponse() {
-        }
-        
-        public ShrinkDatabaseResponse(EposFileImportService.ShrinkDatabaseResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -1991,10 +1631,6 @@ namespace EposFileImportService {
         
         public CheckColsRequest() {
         }
-        
-        public CheckColsRequest(EposFileImportService.CheckColsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2015,10 +1651,6 @@ namespace EposFileImportService {
         public EposFileImportService.CheckColsResponseBody Body;
         
         public CheckColsResponse() {
-        }
-        
-        public CheckColsResponse(EposFileImportService.CheckColsResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2041,10 +1673,6 @@ namespace EposFileImportService {
         
         public BackupDatabaseRequest() {
         }
-        
-        public BackupDatabaseRequest(EposFileImportService.BackupDatabaseRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2065,10 +1693,6 @@ namespace EposFileImportService {
         public EposFileImportService.BackupDatabaseResponseBody Body;
         
         public BackupDatabaseResponse() {
-        }
-        
-        public BackupDatabaseResponse(EposFileImportService.BackupDatabaseResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2091,10 +1715,6 @@ namespace EposFileImportService {
         
         public LogErrorRequest() {
         }
-        
-        public LogErrorRequest(EposFileImportService.LogErrorRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2116,10 +1736,6 @@ namespace EposFileImportService {
         
         public LogErrorResponse() {
         }
-        
-        public LogErrorResponse(EposFileImportService.LogErrorResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2140,10 +1756,6 @@ namespace EposFileImportService {
         public EposFileImportService.UpdatePosCmdStatusRequestBody Body;
         
         public UpdatePosCmdStatusRequest() {
-        }
-        
-        public UpdatePosCmdStatusRequest(EposFileImportService.UpdatePosCmdStatusRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2172,15 +1784,6 @@ namespace EposFileImportService {
         
         public UpdatePosCmdStatusRequestBody() {
         }
-        
-        public UpdatePosCmdStatusRequestBody(string szCompanyCode, string szLocation, int iTillNo, string szFileName, string szPosResponse, EposFileImportService.eApplicationType eAppType) {
-            this.szCompanyCode = szCompanyCode;
-            this.szLocation = szLocation;
-            this.iTillNo = iTillNo;
-            this.szFileName = szFileName;
-            this.szPosResponse = szPosResponse;
-            this.eAppType = eAppType;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2192,10 +1795,6 @@ namespace EposFileImportService {
         public EposFileImportService.UpdatePosCmdStatusResponseBody Body;
         
         public UpdatePosCmdStatusResponse() {
-        }
-        
-        public UpdatePosCmdStatusResponse(EposFileImportService.UpdatePosCmdStatusResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2209,10 +1808,6 @@ namespace EposFileImportService {
         
         public UpdatePosCmdStatusResponseBody() {
         }
-        
-        public UpdatePosCmdStatusResponseBody(EposFileImportService.cRemoveUpdateFileResult UpdatePosCmdStatusResult) {
-            this.UpdatePosCmdStatusResult = UpdatePosCmdStatusResult;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2224,10 +1819,6 @@ namespace EposFileImportService {
         public EposFileImportService.DeleteFileRequestBody Body;
         
         public DeleteFileRequest() {
-        }
-        
-        public DeleteFileRequest(EposFileImportService.DeleteFileRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2247,12 +1838,6 @@ namespace EposFileImportService {
         
         public DeleteFileRequestBody() {
         }
-        
-        public DeleteFileRequestBody(string szToken, string szFileName, EposFileImportService.eApplicationType eAppType) {
-            this.szToken = szToken;
-            this.szFileName = szFileName;
-            this.eAppType = eAppType;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2264,10 +1849,6 @@ namespace EposFileImportService {
         public EposFileImportService.DeleteFileResponseBody Body;
         
         public DeleteFileResponse() {
-        }
-        
-        public DeleteFileResponse(EposFileImportService.DeleteFileResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2281,10 +1862,6 @@ namespace EposFileImportService {
         
         public DeleteFileResponseBody() {
         }
-        
-        public DeleteFileResponseBody(EposFileImportService.cRemoveUpdateFileResult DeleteFileResult) {
-            this.DeleteFileResult = DeleteFileResult;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2296,10 +1873,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetFileRequestBody Body;
         
         public GetFileRequest() {
-        }
-        
-        public GetFileRequest(EposFileImportService.GetFileRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2319,12 +1892,6 @@ namespace EposFileImportService {
         
         public GetFileRequestBody() {
         }
-        
-        public GetFileRequestBody(string szToken, string szFileName, EposFileImportService.eApplicationType eAppType) {
-            this.szToken = szToken;
-            this.szFileName = szFileName;
-            this.eAppType = eAppType;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2336,10 +1903,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetFileResponseBody Body;
         
         public GetFileResponse() {
-        }
-        
-        public GetFileResponse(EposFileImportService.GetFileResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2353,10 +1916,6 @@ namespace EposFileImportService {
         
         public GetFileResponseBody() {
         }
-        
-        public GetFileResponseBody(EposFileImportService.cGetUpdateFileResult GetFileResult) {
-            this.GetFileResult = GetFileResult;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2368,10 +1927,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetFileListFromServerRequestBody Body;
         
         public GetFileListFromServerRequest() {
-        }
-        
-        public GetFileListFromServerRequest(EposFileImportService.GetFileListFromServerRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2394,13 +1949,6 @@ namespace EposFileImportService {
         
         public RemoveBeatRequestRequestBody() {
         }
-        
-        public RemoveBeatRequestRequestBody(string szCompanyCode, string szLocation, long lTillNo, EposFileImportService.eApplicationType eAppType) {
-            this.szCompanyCode = szCompanyCode;
-            this.szLocation = szLocation;
-            this.lTillNo = lTillNo;
-            this.eAppType = eAppType;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2412,10 +1960,6 @@ namespace EposFileImportService {
         public EposFileImportService.RemoveBeatRequestResponseBody Body;
         
         public RemoveBeatRequestResponse() {
-        }
-        
-        public RemoveBeatRequestResponse(EposFileImportService.RemoveBeatRequestResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2438,10 +1982,6 @@ namespace EposFileImportService {
         
         public RemoveBeatRequestV2Request() {
         }
-        
-        public RemoveBeatRequestV2Request(EposFileImportService.RemoveBeatRequestV2RequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2462,10 +2002,6 @@ namespace EposFileImportService {
         public EposFileImportService.RemoveBeatRequestV2ResponseBody Body;
         
         public RemoveBeatRequestV2Response() {
-        }
-        
-        public RemoveBeatRequestV2Response(EposFileImportService.RemoveBeatRequestV2ResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2488,10 +2024,6 @@ namespace EposFileImportService {
         
         public ListRequestsRequest() {
         }
-        
-        public ListRequestsRequest(EposFileImportService.ListRequestsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2512,10 +2044,6 @@ namespace EposFileImportService {
         public EposFileImportService.ListRequestsResponseBody Body;
         
         public ListRequestsResponse() {
-        }
-        
-        public ListRequestsResponse(EposFileImportService.ListRequestsResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2538,10 +2066,6 @@ namespace EposFileImportService {
         
         public CurrentRequestsRequest() {
         }
-        
-        public CurrentRequestsRequest(EposFileImportService.CurrentRequestsRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2563,10 +2087,6 @@ namespace EposFileImportService {
         
         public CurrentRequestsResponse() {
         }
-        
-        public CurrentRequestsResponse(EposFileImportService.CurrentRequestsResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2587,10 +2107,6 @@ namespace EposFileImportService {
         public EposFileImportService.CheckDefragRequestBody Body;
         
         public CheckDefragRequest() {
-        }
-        
-        public CheckDefragRequest(EposFileImportService.CheckDefragRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2622,16 +2138,6 @@ namespace EposFileImportService {
         
         public GetPosLinkImageFileRequestBody() {
         }
-        
-        public GetPosLinkImageFileRequestBody(string sCompanyCode, string szLocation, long lTerminalNo, string szUserName, string szPassword, EposFileImportService.cImageFileList objFileInfo, EposFileImportService.eApplicationType eAppType) {
-            this.sCompanyCode = sCompanyCode;
-            this.szLocation = szLocation;
-            this.lTerminalNo = lTerminalNo;
-            this.szUserName = szUserName;
-            this.szPassword = szPassword;
-            this.objFileInfo = objFileInfo;
-            this.eAppType = eAppType;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2643,10 +2149,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetPosLinkImageFileResponseBody Body;
         
         public GetPosLinkImageFileResponse() {
-        }
-        
-        public GetPosLinkImageFileResponse(EposFileImportService.GetPosLinkImageFileResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2660,10 +2162,6 @@ namespace EposFileImportService {
         
         public GetPosLinkImageFileResponseBody() {
         }
-        
-        public GetPosLinkImageFileResponseBody(EposFileImportService.cGetUpdateFileResult GetPosLinkImageFileResult) {
-            this.GetPosLinkImageFileResult = GetPosLinkImageFileResult;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2675,10 +2173,6 @@ namespace EposFileImportService {
         public EposFileImportService.SetPosLinkImageFileUpdatedRequestBody Body;
         
         public SetPosLinkImageFileUpdatedRequest() {
-        }
-        
-        public SetPosLinkImageFileUpdatedRequest(EposFileImportService.SetPosLinkImageFileUpdatedRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2710,16 +2204,6 @@ namespace EposFileImportService {
         
         public SetPosLinkImageFileUpdatedRequestBody() {
         }
-        
-        public SetPosLinkImageFileUpdatedRequestBody(string sCompanyCode, string szLocation, long lTerminalNo, string szUserName, string szPassword, EposFileImportService.cImageFileList objFileInfo, EposFileImportService.eApplicationType eAppType) {
-            this.sCompanyCode = sCompanyCode;
-            this.szLocation = szLocation;
-            this.lTerminalNo = lTerminalNo;
-            this.szUserName = szUserName;
-            this.szPassword = szPassword;
-            this.objFileInfo = objFileInfo;
-            this.eAppType = eAppType;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2731,10 +2215,6 @@ namespace EposFileImportService {
         public EposFileImportService.SetPosLinkImageFileUpdatedResponseBody Body;
         
         public SetPosLinkImageFileUpdatedResponse() {
-        }
-        
-        public SetPosLinkImageFileUpdatedResponse(EposFileImportService.SetPosLinkImageFileUpdatedResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2748,10 +2228,6 @@ namespace EposFileImportService {
         
         public SetPosLinkImageFileUpdatedResponseBody() {
         }
-        
-        public SetPosLinkImageFileUpdatedResponseBody(bool SetPosLinkImageFileUpdatedResult) {
-            this.SetPosLinkImageFileUpdatedResult = SetPosLinkImageFileUpdatedResult;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2763,10 +2239,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetImageFileRequestBody Body;
         
         public GetImageFileRequest() {
-        }
-        
-        public GetImageFileRequest(EposFileImportService.GetImageFileRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2789,10 +2261,6 @@ namespace EposFileImportService {
         
         public GetImageFileResponse() {
         }
-        
-        public GetImageFileResponse(EposFileImportService.GetImageFileResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2813,10 +2281,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetImageFileV2RequestBody Body;
         
         public GetImageFileV2Request() {
-        }
-        
-        public GetImageFileV2Request(EposFileImportService.GetImageFileV2RequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2851,17 +2315,6 @@ namespace EposFileImportService {
         
         public GetImageFileV2RequestBody() {
         }
-        
-        public GetImageFileV2RequestBody(string sCompanyCode, string szLocation, int iTerminalNo, string szFileName, string szPathFromCompanyPosLink, EposFileImportService.eApplicationType eAppType, bool bCompress, string szExistingHash) {
-            this.sCompanyCode = sCompanyCode;
-            this.szLocation = szLocation;
-            this.iTerminalNo = iTerminalNo;
-            this.szFileName = szFileName;
-            this.szPathFromCompanyPosLink = szPathFromCompanyPosLink;
-            this.eAppType = eAppType;
-            this.bCompress = bCompress;
-            this.szExistingHash = szExistingHash;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2873,10 +2326,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetImageFileV2ResponseBody Body;
         
         public GetImageFileV2Response() {
-        }
-        
-        public GetImageFileV2Response(EposFileImportService.GetImageFileV2ResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2890,10 +2339,6 @@ namespace EposFileImportService {
         
         public GetImageFileV2ResponseBody() {
         }
-        
-        public GetImageFileV2ResponseBody(EposFileImportService.cGetImageFileResult GetImageFileV2Result) {
-            this.GetImageFileV2Result = GetImageFileV2Result;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2905,10 +2350,6 @@ namespace EposFileImportService {
         public EposFileImportService.RequestBioTemplatesRequestBody Body;
         
         public RequestBioTemplatesRequest() {
-        }
-        
-        public RequestBioTemplatesRequest(EposFileImportService.RequestBioTemplatesRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2937,15 +2378,6 @@ namespace EposFileImportService {
         
         public RequestBioTemplatesRequestBody() {
         }
-        
-        public RequestBioTemplatesRequestBody(string sCompanyCode, string szLocation, int iTerminalNo, string szUserName, string szPassword, EposFileImportService.BioTemplateFile[] arrTemplateFiles) {
-            this.sCompanyCode = sCompanyCode;
-            this.szLocation = szLocation;
-            this.iTerminalNo = iTerminalNo;
-            this.szUserName = szUserName;
-            this.szPassword = szPassword;
-            this.arrTemplateFiles = arrTemplateFiles;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2957,10 +2389,6 @@ namespace EposFileImportService {
         public EposFileImportService.RequestBioTemplatesResponseBody Body;
         
         public RequestBioTemplatesResponse() {
-        }
-        
-        public RequestBioTemplatesResponse(EposFileImportService.RequestBioTemplatesResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -2974,10 +2402,6 @@ namespace EposFileImportService {
         
         public RequestBioTemplatesResponseBody() {
         }
-        
-        public RequestBioTemplatesResponseBody(EposFileImportService.RequestBioTemplatesResult RequestBioTemplatesResult) {
-            this.RequestBioTemplatesResult = RequestBioTemplatesResult;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2989,10 +2413,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetBioTemplateFilesV2RequestBody Body;
         
         public GetBioTemplateFilesV2Request() {
-        }
-        
-        public GetBioTemplateFilesV2Request(EposFileImportService.GetBioTemplateFilesV2RequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3015,10 +2435,6 @@ namespace EposFileImportService {
         
         public GetBioTemplateFilesV2Response() {
         }
-        
-        public GetBioTemplateFilesV2Response(EposFileImportService.GetBioTemplateFilesV2ResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3039,10 +2455,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetBioTemplateFileRequestBody Body;
         
         public GetBioTemplateFileRequest() {
-        }
-        
-        public GetBioTemplateFileRequest(EposFileImportService.GetBioTemplateFileRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3065,10 +2477,6 @@ namespace EposFileImportService {
         
         public GetBioTemplateFileResponse() {
         }
-        
-        public GetBioTemplateFileResponse(EposFileImportService.GetBioTemplateFileResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3089,10 +2497,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetUpdateFileRequestBody Body;
         
         public GetUpdateFileRequest() {
-        }
-        
-        public GetUpdateFileRequest(EposFileImportService.GetUpdateFileRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3115,10 +2519,6 @@ namespace EposFileImportService {
         
         public GetUpdateFileResponse() {
         }
-        
-        public GetUpdateFileResponse(EposFileImportService.GetUpdateFileResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3140,10 +2540,6 @@ namespace EposFileImportService {
         
         public GetUpdateFileV2Response() {
         }
-        
-        public GetUpdateFileV2Response(EposFileImportService.GetUpdateFileV2ResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3156,10 +2552,6 @@ namespace EposFileImportService {
         
         public GetUpdateFileV2ResponseBody() {
         }
-        
-        public GetUpdateFileV2ResponseBody(EposFileImportService.cGetUpdateFileResult GetUpdateFileV2Result) {
-            this.GetUpdateFileV2Result = GetUpdateFileV2Result;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3171,10 +2563,6 @@ namespace EposFileImportService {
         public EposFileImportService.LocationUpdateToVersionRequestBody Body;
         
         public LocationUpdateToVersionRequest() {
-        }
-        
-        public LocationUpdateToVersionRequest(EposFileImportService.LocationUpdateToVersionRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3197,10 +2585,6 @@ namespace EposFileImportService {
         
         public LocationUpdateToVersionResponse() {
         }
-        
-        public LocationUpdateToVersionResponse(EposFileImportService.LocationUpdateToVersionResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3221,10 +2605,6 @@ namespace EposFileImportService {
         public EposFileImportService.LocationUpdateToVersionV2RequestBody Body;
         
         public LocationUpdateToVersionV2Request() {
-        }
-        
-        public LocationUpdateToVersionV2Request(EposFileImportService.LocationUpdateToVersionV2RequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3247,13 +2627,6 @@ namespace EposFileImportService {
         
         public LocationUpdateToVersionV2RequestBody() {
         }
-        
-        public LocationUpdateToVersionV2RequestBody(string szCompanyCode, string szLocation, EposFileImportService.eApplicationType eAppType, int iTerminalNo) {
-            this.szCompanyCode = szCompanyCode;
-            this.szLocation = szLocation;
-            this.eAppType = eAppType;
-            this.iTerminalNo = iTerminalNo;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3265,10 +2638,6 @@ namespace EposFileImportService {
         public EposFileImportService.LocationUpdateToVersionV2ResponseBody Body;
         
         public LocationUpdateToVersionV2Response() {
-        }
-        
-        public LocationUpdateToVersionV2Response(EposFileImportService.LocationUpdateToVersionV2ResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3282,10 +2651,6 @@ namespace EposFileImportService {
         
         public LocationUpdateToVersionV2ResponseBody() {
         }
-        
-        public LocationUpdateToVersionV2ResponseBody(EposFileImportService.cPosLinkReleaseResult LocationUpdateToVersionV2Result) {
-            this.LocationUpdateToVersionV2Result = LocationUpdateToVersionV2Result;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3297,10 +2662,6 @@ namespace EposFileImportService {
         public EposFileImportService.UnflagRepatchRequestBody Body;
         
         public UnflagRepatchRequest() {
-        }
-        
-        public UnflagRepatchRequest(EposFileImportService.UnflagRepatchRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3326,14 +2687,6 @@ namespace EposFileImportService {
         
         public UnflagRepatchRequestBody() {
         }
-        
-        public UnflagRepatchRequestBody(string szCompanyCode, string szLocation, int iTerminalNo, EposFileImportService.eApplicationType eAppType, string szTills) {
-            this.szCompanyCode = szCompanyCode;
-            this.szLocation = szLocation;
-            this.iTerminalNo = iTerminalNo;
-            this.eAppType = eAppType;
-            this.szTills = szTills;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3345,10 +2698,6 @@ namespace EposFileImportService {
         public EposFileImportService.UnflagRepatchResponseBody Body;
         
         public UnflagRepatchResponse() {
-        }
-        
-        public UnflagRepatchResponse(EposFileImportService.UnflagRepatchResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3362,10 +2711,6 @@ namespace EposFileImportService {
         
         public UnflagRepatchResponseBody() {
         }
-        
-        public UnflagRepatchResponseBody(EposFileImportService.cUnflagRepatch UnflagRepatchResult) {
-            this.UnflagRepatchResult = UnflagRepatchResult;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3377,10 +2722,6 @@ namespace EposFileImportService {
         public EposFileImportService.PosLinkVersionValidv2RequestBody Body;
         
         public PosLinkVersionValidv2Request() {
-        }
-        
-        public PosLinkVersionValidv2Request(EposFileImportService.PosLinkVersionValidv2RequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3403,10 +2744,6 @@ namespace EposFileImportService {
         
         public PosLinkVersionValidv2Response() {
         }
-        
-        public PosLinkVersionValidv2Response(EposFileImportService.PosLinkVersionValidv2ResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3427,10 +2764,6 @@ namespace EposFileImportService {
         public EposFileImportService.PosLinkVersionValidv3RequestBody Body;
         
         public PosLinkVersionValidv3Request() {
-        }
-        
-        public PosLinkVersionValidv3Request(EposFileImportService.PosLinkVersionValidv3RequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3462,16 +2795,6 @@ namespace EposFileImportService {
         
         public PosLinkVersionValidv3RequestBody() {
         }
-        
-        public PosLinkVersionValidv3RequestBody(string szCompanyCode, string szLocation, int iTerminalNo, string szCurrentVersion, string szVersion, EposFileImportService.eApplicationType eAppType, bool bBeta) {
-            this.szCompanyCode = szCompanyCode;
-            this.szLocation = szLocation;
-            this.iTerminalNo = iTerminalNo;
-            this.szCurrentVersion = szCurrentVersion;
-            this.szVersion = szVersion;
-            this.eAppType = eAppType;
-            this.bBeta = bBeta;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3483,10 +2806,6 @@ namespace EposFileImportService {
         public EposFileImportService.PosLinkVersionValidv3ResponseBody Body;
         
         public PosLinkVersionValidv3Response() {
-        }
-        
-        public PosLinkVersionValidv3Response(EposFileImportService.PosLinkVersionValidv3ResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3500,10 +2819,6 @@ namespace EposFileImportService {
         
         public PosLinkVersionValidv3ResponseBody() {
         }
-        
-        public PosLinkVersionValidv3ResponseBody(EposFileImportService.eNumPosLinkVersionValid PosLinkVersionValidv3Result) {
-            this.PosLinkVersionValidv3Result = PosLinkVersionValidv3Result;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3515,10 +2830,6 @@ namespace EposFileImportService {
         public EposFileImportService.PosLinkVersionValidRequestBody Body;
         
         public PosLinkVersionValidRequest() {
-        }
-        
-        public PosLinkVersionValidRequest(EposFileImportService.PosLinkVersionValidRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3541,10 +2852,6 @@ namespace EposFileImportService {
         
         public PosLinkVersionValidResponse() {
         }
-        
-        public PosLinkVersionValidResponse(EposFileImportService.PosLinkVersionValidResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3565,10 +2872,6 @@ namespace EposFileImportService {
         public EposFileImportService.ProxyRequestRequestBody Body;
         
         public ProxyRequestRequest() {
-        }
-        
-        public ProxyRequestRequest(EposFileImportService.ProxyRequestRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3600,16 +2903,6 @@ namespace EposFileImportService {
         
         public ProxyRequestRequestBody() {
         }
-        
-        public ProxyRequestRequestBody(string szCompanyCode, string szMethod, string szURL, EposFileImportService.ArrayOfCHeaderInfo arrHeaders, string szDataToPost, string szContextType, string szAccept) {
-            this.szCompanyCode = szCompanyCode;
-            this.szMethod = szMethod;
-            this.szURL = szURL;
-            this.arrHeaders = arrHeaders;
-            this.szDataToPost = szDataToPost;
-            this.szContextType = szContextType;
-            this.szAccept = szAccept;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3621,10 +2914,6 @@ namespace EposFileImportService {
         public EposFileImportService.ProxyRequestResponseBody Body;
         
         public ProxyRequestResponse() {
-        }
-        
-        public ProxyRequestResponse(EposFileImportService.ProxyRequestResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3638,10 +2927,6 @@ namespace EposFileImportService {
         
         public ProxyRequestResponseBody() {
         }
-        
-        public ProxyRequestResponseBody(EposFileImportService.cProxyRequestResult ProxyRequestResult) {
-            this.ProxyRequestResult = ProxyRequestResult;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3653,10 +2938,6 @@ namespace EposFileImportService {
         public EposFileImportService.UpdateRenvaDexVersionRequestBody Body;
         
         public UpdateRenvaDexVersionRequest() {
-        }
-        
-        public UpdateRenvaDexVersionRequest(EposFileImportService.UpdateRenvaDexVersionRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3679,10 +2960,6 @@ namespace EposFileImportService {
         
         public UpdateRenvaDexVersionResponse() {
         }
-        
-        public UpdateRenvaDexVersionResponse(EposFileImportService.UpdateRenvaDexVersionResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3703,10 +2980,6 @@ namespace EposFileImportService {
         public EposFileImportService.RenvaDexLicenceRequestRequestBody Body;
         
         public RenvaDexLicenceRequestRequest() {
-        }
-        
-        public RenvaDexLicenceRequestRequest(EposFileImportService.RenvaDexLicenceRequestRequestBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3729,10 +3002,6 @@ namespace EposFileImportService {
         
         public UpdateAPIAccessRequest() {
         }
-        
-        public UpdateAPIAccessRequest(EposFileImportService.UpdateAPIAccessRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3753,10 +3022,6 @@ namespace EposFileImportService {
         public EposFileImportService.UpdateAPIAccessResponseBody Body;
         
         public UpdateAPIAccessResponse() {
-        }
-        
-        public UpdateAPIAccessResponse(EposFileImportService.UpdateAPIAccessResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3779,10 +3044,6 @@ namespace EposFileImportService {
         
         public SetRenvaDexURLDiscoveryRequest() {
         }
-        
-        public SetRenvaDexURLDiscoveryRequest(EposFileImportService.SetRenvaDexURLDiscoveryRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3803,10 +3064,6 @@ namespace EposFileImportService {
         public EposFileImportService.SetRenvaDexURLDiscoveryResponseBody Body;
         
         public SetRenvaDexURLDiscoveryResponse() {
-        }
-        
-        public SetRenvaDexURLDiscoveryResponse(EposFileImportService.SetRenvaDexURLDiscoveryResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3829,10 +3086,6 @@ namespace EposFileImportService {
         
         public GetRenvaDexLicenseInfoRequest() {
         }
-        
-        public GetRenvaDexLicenseInfoRequest(EposFileImportService.GetRenvaDexLicenseInfoRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3853,10 +3106,6 @@ namespace EposFileImportService {
         public EposFileImportService.GetRenvaDexLicenseInfoResponseBody Body;
         
         public GetRenvaDexLicenseInfoResponse() {
-        }
-        
-        public GetRenvaDexLicenseInfoResponse(EposFileImportService.GetRenvaDexLicenseInfoResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3879,10 +3128,6 @@ namespace EposFileImportService {
         
         public SetLastUpdateDateRequest() {
         }
-        
-        public SetLastUpdateDateRequest(EposFileImportService.SetLastUpdateDateRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3903,10 +3148,6 @@ namespace EposFileImportService {
         public EposFileImportService.SetLastUpdateDateResponseBody Body;
         
         public SetLastUpdateDateResponse() {
-        }
-        
-        public SetLastUpdateDateResponse(EposFileImportService.SetLastUpdateDateResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3929,10 +3170,6 @@ namespace EposFileImportService {
         
         public RenvaDexUpDateRecRequest() {
         }
-        
-        public RenvaDexUpDateRecRequest(EposFileImportService.RenvaDexUpDateRecRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3953,10 +3190,6 @@ namespace EposFileImportService {
         public EposFileImportService.RenvaDexUpDateRecResponseBody Body;
         
         public RenvaDexUpDateRecResponse() {
-        }
-        
-        public RenvaDexUpDateRecResponse(EposFileImportService.RenvaDexUpDateRecResponseBody Body) {
-            this.Body = Body;
         }
     }
     
@@ -3979,10 +3212,6 @@ namespace EposFileImportService {
         
         public GetPosLinkReleasesRequest() {
         }
-        
-        public GetPosLinkReleasesRequest(EposFileImportService.GetPosLinkReleasesRequestBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3994,10 +3223,6 @@ namespace EposFileImportService {
         public bool bBeta;
         
         public GetPosLinkReleasesRequestBody() {
-        }
-        
-        public GetPosLinkReleasesRequestBody(bool bBeta) {
-            this.bBeta = bBeta;
         }
     }
     
@@ -4011,10 +3236,6 @@ namespace EposFileImportService {
         
         public GetPosLinkReleasesResponse() {
         }
-        
-        public GetPosLinkReleasesResponse(EposFileImportService.GetPosLinkReleasesResponseBody Body) {
-            this.Body = Body;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -4026,10 +3247,6 @@ namespace EposFileImportService {
         public EposFileImportService.ArrayOfCPosLinkReleaseResult GetPosLinkReleasesResult;
         
         public GetPosLinkReleasesResponseBody() {
-        }
-        
-        public GetPosLinkReleasesResponseBody(EposFileImportService.ArrayOfCPosLinkReleaseResult GetPosLinkReleasesResult) {
-            this.GetPosLinkReleasesResult = GetPosLinkReleasesResult;
         }
     }
 }
