@@ -181,8 +181,8 @@ namespace SoapApis.Tests
             Assert.Equal("images/logos", Arg(Sent("ImportPosLinkImageFile"), "szPathFromCompanyPosLink"));
 
             _standIn.Reply("RecieveClerkMessageFile", "<m_eStatus>eNOError</m_eStatus><m_szError>stored</m_szError>");
-            Assert.Equal("stored", api.RecieveClerkMessageFile("C100", "L7", 3, "PC-9", "msg", "txt", new byte[] { 8 }).m_szError);
-            Assert.Equal("CA==", Arg(Sent("RecieveClerkMessageFile"), "arrData"));
+            Assert.Equal("stored", api.RecieveClerkMessageFile("C100", "L7", 3, "PC-9", "msg", "txt", new byte[] { 8, 9 }).m_szError);
+            Assert.Equal("CAk=", Arg(Sent("RecieveClerkMessageFile"), "arrData"));
 
             _standIn.Reply("GetFileFromRenvaDexData", "<m_bError>true</m_bError><m_szErrorDesc>not found</m_szErrorDesc>");
             Assert.Equal("not found", api.GetFileFromRenvaDexData("K3", "C100", "report.csv", eApplicationType.ePosLink).m_szErrorDesc);
