@@ -1,4 +1,5 @@
 namespace SoapApis.EPOSDataImportWebService {
+    using global::EPOSDataImportWebService;
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]

@@ -94,7 +94,7 @@ namespace SoapApis.EposDataImport
         public cExchRateRec[] m_arrRecs;
     }
 
-    public class cExchRateRec
+    public partial class cExchRateRec
     {
         public string m_szFromCurrencyCode;
         public string m_szCode;
@@ -187,14 +187,14 @@ namespace SoapApis.EposDataImport
         public string[] m_arrFontFiles;
     }
 
-    public class cPreSalesBookingResult
+    public partial class cPreSalesBookingResult
     {
         public eNumErrorStatus m_eErrorCode;
         public string m_szError;
         public int m_iDetailsAdded;
     }
 
-    public class cPreSalesHeader
+    public partial class cPreSalesHeader
     {
         public string m_szLocation;
         public string m_szBookingRef;

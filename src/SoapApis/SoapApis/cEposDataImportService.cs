@@ -1,5 +1,5 @@
 using System;
-using SoapApis.EPOSDataImportWebService;
+using EPOSDataImportWebService;
 using System.Threading;
 using System.ServiceModel;
 using System.ServiceModel.Channels;

@@ -3,6 +3,8 @@ using System.Linq;
 
 namespace SoapApis.SoapApis
 {
+    using EPOSDataImportWebService = global::EPOSDataImportWebService;
+
     /// <summary>
     /// Wraps the generated service proxy and copies every request and result between the proxy's
     /// types (EPOSDataImportWebService) and the local EposDataImport types. Callers never see proxy
