@@ -1117,7 +1117,7 @@ namespace EPOSDataImportWebService
     public partial class StockTaker_GetSubCategories2Request
     {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetSubCategories2", Namespace="http://server1.stock-data.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetSubCategories2", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_GetSubCategories2RequestBody Body;
         
         public StockTaker_GetSubCategories2Request()
@@ -1133,7 +1133,7 @@ namespace EPOSDataImportWebService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stockdata.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_GetOrdersRequestBody
     {
         
@@ -1201,7 +1201,7 @@ namespace EPOSDataImportWebService
     public partial class StockTaker_GetOrdersResponse
     {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetOrdersResponse", Namespace="http://server1.stockdata.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetOrdersResponse", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_GetOrdersResponseBody Body;
         
         public StockTaker_GetOrdersResponse()
@@ -1217,7 +1217,7 @@ namespace EPOSDataImportWebService
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stockdata.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_GetOrdersResponseBody
     {
         

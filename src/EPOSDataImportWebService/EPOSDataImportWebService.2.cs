@@ -56,13 +56,13 @@ namespace EPOSDataImportWebService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCPreSalesDetail", Namespace="http://server1.example/", ItemName="cPreSalesDetail")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCPreSalesDetail", Namespace="http://server1.jalnodex.co.uk/", ItemName="cPreSalesDetail")]
     public class ArrayOfCPreSalesDetail : System.Collections.Generic.List<cPreSalesDetail> {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cPreSalesDetail", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cPreSalesDetail", Namespace="http://server1.jalnodex.co.uk/")]
     public class cPreSalesDetail : object {
         
         private long m_lIDField;
@@ -170,7 +170,7 @@ namespace EPOSDataImportWebService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetPluStockLevelsResult", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetPluStockLevelsResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cGetPluStockLevelsResult : object {
         
         private eNumErrorStatus m_eErrorCodeField;
@@ -212,7 +212,7 @@ namespace EPOSDataImportWebService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCPluStockResult", Namespace="http://server1.example/", ItemName="cPluStockResult")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCPluStockResult", Namespace="http://server1.jalnodex.co.uk/", ItemName="cPluStockResult")]
     public class ArrayOfCPluStockResult : System.Collections.Generic.List<cPluStockResult> {
     }
 
@@ -1016,7 +1016,7 @@ namespace EPOSDataImportWebService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cCheckCompanyResult", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cCheckCompanyResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cCheckCompanyResult : object {
         
         private string m_szCompanyCodeField;

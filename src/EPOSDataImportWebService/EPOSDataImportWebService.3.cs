@@ -12,7 +12,7 @@ namespace EPOSDataImportWebService {
         /// The element name and namespace here must match the service's response exactly, or
         /// deserialization leaves Body null.
         /// </summary>
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetRecipies2Response", Namespace="http://server1.stockdata.example/", Order=0)]
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetRecipies2Response", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_GetRecipies2ResponseBody Body;
         
         /// <summary>
@@ -35,7 +35,7 @@ namespace EPOSDataImportWebService {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stockdata.example/")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_GetRecipies2ResponseBody {
         
         /// <summary>
@@ -67,7 +67,7 @@ namespace EPOSDataImportWebService {
         /// With IsWrapped=false the body member itself becomes the top-level element, so this Name
         /// must match the operation element the service expects.
         /// </summary>
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetNextNo", Namespace="http://server1.stockdata.example/", Order=0)]
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetNextNo", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_GetNextNoRequestBody Body;
         
         /// <summary>
@@ -88,7 +88,7 @@ namespace EPOSDataImportWebService {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stockdata.example/")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_GetNextNoRequestBody {
         
         /// <summary>
@@ -141,7 +141,7 @@ namespace EPOSDataImportWebService {
         /// The name and namespace must match the service's reply element, or Body stays null after
         /// the call.
         /// </summary>
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetNextNoResponse", Namespace="http://server1.stockdata.example/", Order=0)]
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetNextNoResponse", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_GetNextNoResponseBody Body;
         
         public StockTaker_GetNextNoResponse() {
@@ -156,7 +156,7 @@ namespace EPOSDataImportWebService {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stockdata.example/")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_GetNextNoResponseBody {
         
         /// <summary>
@@ -184,7 +184,7 @@ namespace EPOSDataImportWebService {
         /// Because the message is unwrapped, this name is the outermost element of the request body
         /// and must match the operation the service expects.
         /// </summary>
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_SendOrder", Namespace="http://server1.stockdata.example/", Order=0)]
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_SendOrder", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_SendOrderRequestBody Body;
         
         public StockTaker_SendOrderRequest() {
@@ -202,7 +202,7 @@ namespace EPOSDataImportWebService {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stockdata.example/")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_SendOrderRequestBody {
         
         /// <summary>
@@ -249,7 +249,7 @@ namespace EPOSDataImportWebService {
         /// <summary>
         /// The reply element must match this name and namespace for Body to be populated.
         /// </summary>
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_SendOrderResponse", Namespace="http://server1.stockdata.example/", Order=0)]
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_SendOrderResponse", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_SendOrderResponseBody Body;
         
         public StockTaker_SendOrderResponse() {
@@ -264,7 +264,7 @@ namespace EPOSDataImportWebService {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stockdata.example/")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_SendOrderResponseBody {
         
         /// <summary>
@@ -291,7 +291,7 @@ namespace EPOSDataImportWebService {
         /// The request body is sent as this element directly, with no extra wrapper, because
         /// IsWrapped is false.
         /// </summary>
-        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetOrders", Namespace="http://server1.stockdata.example/", Order=0)]
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetOrders", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_GetOrdersRequestBody Body;
         
         public StockTaker_GetOrdersRequest() {

@@ -429,7 +429,7 @@ namespace EPOSDataImportWebService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTaker_SendOrderResult", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTaker_SendOrderResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cStockTaker_SendOrderResult
     {
         private bool m_bErrorField;
@@ -464,7 +464,7 @@ namespace EPOSDataImportWebService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTaker_GetOrdersResult", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTaker_GetOrdersResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cStockTaker_GetOrdersResult
     {
         private bool m_bErrorField;
@@ -541,14 +541,14 @@ namespace EPOSDataImportWebService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCOrderHeaderRec", Namespace="http://server1.example/", ItemName="cOrderHeaderRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCOrderHeaderRec", Namespace="http://server1.jalnodex.co.uk/", ItemName="cOrderHeaderRec")]
     public class ArrayOfCOrderHeaderRec : System.Collections.Generic.List<cOrderHeaderRec>
     {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTaker_GetOrderResult", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTaker_GetOrderResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cStockTaker_GetOrderResult
     {
         private bool m_bErrorField;

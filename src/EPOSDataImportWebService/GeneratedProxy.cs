@@ -2,7 +2,7 @@ namespace EPOSDataImportWebService
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cTimeAttendanceRec", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cTimeAttendanceRec", Namespace="http://server1.jalnodex.co.uk/")]
     public class cTimeAttendanceRec
     {
         
@@ -285,14 +285,14 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCReasonCodesRec", Namespace="http://server1.example/", ItemName="cReasonCodesRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCReasonCodesRec", Namespace="http://server1.jalnodex.co.uk/", ItemName="cReasonCodesRec")]
     public class ArrayOfCReasonCodesRec : System.Collections.Generic.List<cReasonCodesRec>
     {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCBreakInBreakOutRec", Namespace="http://server1.example/", ItemName="cBreakInBreakOutRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCBreakInBreakOutRec", Namespace="http://server1.jalnodex.co.uk/", ItemName="cBreakInBreakOutRec")]
     public class ArrayOfCBreakInBreakOutRec : System.Collections.Generic.List<cBreakInBreakOutRec>
     {
     }
@@ -505,7 +505,7 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cTaBreakInOutResult", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cTaBreakInOutResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cTaBreakInOutResult
     {
         
@@ -764,7 +764,7 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTakerLogonResult", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTakerLogonResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cStockTakerLogonResult
     {
         
@@ -843,14 +843,14 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfString", Namespace="http://server1.example/", ItemName="string")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfString", Namespace="http://server1.jalnodex.co.uk/", ItemName="string")]
     public class ArrayOfString : System.Collections.Generic.List<string>
     {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCAllowedLocationRec", Namespace="http://server1.example/", ItemName="cAllowedLocationRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCAllowedLocationRec", Namespace="http://server1.jalnodex.co.uk/", ItemName="cAllowedLocationRec")]
     public class ArrayOfCAllowedLocationRec : System.Collections.Generic.List<cAllowedLocationRec>
     {
     }
@@ -900,7 +900,7 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCProductUpdateRec", Namespace="http://server1.example/", ItemName="cProductUpdateRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCProductUpdateRec", Namespace="http://server1.jalnodex.co.uk/", ItemName="cProductUpdateRec")]
     public class ArrayOfCProductUpdateRec : System.Collections.Generic.List<cProductUpdateRec>
     {
     }
@@ -1034,7 +1034,7 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTaker_SendProductUpdatesResult", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTaker_SendProductUpdatesResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cStockTaker_SendProductUpdatesResult
     {
         
@@ -1077,7 +1077,7 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cStockCountRec", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cStockCountRec", Namespace="http://server1.jalnodex.co.uk/")]
     public class cStockCountRec
     {
         
@@ -1120,7 +1120,7 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCStockLineRec", Namespace="http://server1.example/", ItemName="cStockLineRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCStockLineRec", Namespace="http://server1.jalnodex.co.uk/", ItemName="cStockLineRec")]
     public class ArrayOfCStockLineRec : System.Collections.Generic.List<cStockLineRec>
     {
     }

@@ -763,7 +763,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCPosLinkWastageRow", Namespace="http://server1.vendor.example/", ItemName="cPosLinkWastageRow")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCPosLinkWastageRow", Namespace="http://server1.jalnodex.co.uk/", ItemName="cPosLinkWastageRow")]
     public class ArrayOfCPosLinkWastageRow : System.Collections.Generic.List<EPOSDataImportWebService.cPosLinkWastageRow> {
     }
     
@@ -1003,7 +1003,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cPosLinkWastageResult", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cPosLinkWastageResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cPosLinkWastageResult {
         
         private bool m_bErrorField;
@@ -1057,7 +1057,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetInstalledFontsResult", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetInstalledFontsResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cGetInstalledFontsResult {
         
         private bool m_bErrorField;
@@ -1111,7 +1111,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cAddMediaVoucherResult", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cAddMediaVoucherResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cAddMediaVoucherResult {
         
         private bool m_bErrorField;

@@ -143,25 +143,25 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCNutritionInfoRec", Namespace="http://server1.epos-vendor.example/", ItemName="cNutritionInfoRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCNutritionInfoRec", Namespace="http://server1.jalnodex.co.uk/", ItemName="cNutritionInfoRec")]
     public class ArrayOfCNutritionInfoRec : System.Collections.Generic.List<EPOSDataImportWebService.cNutritionInfoRec> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCProdNutRec", Namespace="http://server1.epos-vendor.example/", ItemName="cProdNutRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCProdNutRec", Namespace="http://server1.jalnodex.co.uk/", ItemName="cProdNutRec")]
     public class ArrayOfCProdNutRec : System.Collections.Generic.List<EPOSDataImportWebService.cProdNutRec> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCBreakDownRec", Namespace="http://server1.epos-vendor.example/", ItemName="cBreakDownRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCBreakDownRec", Namespace="http://server1.jalnodex.co.uk/", ItemName="cBreakDownRec")]
     public class ArrayOfCBreakDownRec : System.Collections.Generic.List<EPOSDataImportWebService.cBreakDownRec> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCProductNutritionRec", Namespace="http://server1.epos-vendor.example/", ItemName="cProductNutritionRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCProductNutritionRec", Namespace="http://server1.jalnodex.co.uk/", ItemName="cProductNutritionRec")]
     public class ArrayOfCProductNutritionRec : System.Collections.Generic.List<EPOSDataImportWebService.cProductNutritionRec> {
     }
     
@@ -513,7 +513,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetNutritionResult", Namespace="http://server1.epos-vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetNutritionResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cGetNutritionResult
     {
         
@@ -652,7 +652,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCPLUNutritionRec", Namespace="http://server1.epos-vendor.example/", ItemName="cPLUNutritionRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCPLUNutritionRec", Namespace="http://server1.jalnodex.co.uk/", ItemName="cPLUNutritionRec")]
     public class ArrayOfCPLUNutritionRec : System.Collections.Generic.List<EPOSDataImportWebService.cPLUNutritionRec> {
     }
     
@@ -865,7 +865,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetReceiptResult", Namespace="http://server1.epos-vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetReceiptResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cGetReceiptResult
     {
         

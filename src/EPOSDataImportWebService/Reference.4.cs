@@ -903,7 +903,7 @@ namespace EPOSDataImportWebService {
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetReceiptsListResult", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetReceiptsListResult", Namespace="http://server1.jalnodex.co.uk/")]
     public partial class cGetReceiptsListResult
     {
         private bool m_bErrorField;
@@ -939,7 +939,7 @@ namespace EPOSDataImportWebService {
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCReportingTransRec", Namespace="http://server1.vendor.example/", ItemName="cReportingTransRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCReportingTransRec", Namespace="http://server1.jalnodex.co.uk/", ItemName="cReportingTransRec")]
     public partial class ArrayOfCReportingTransRec : System.Collections.Generic.List<cReportingTransRec> {
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]

@@ -983,7 +983,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetPreSalesHeaderResult", Namespace="http://server1.sample-pos.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetPreSalesHeaderResult", Namespace="http://server1.jalnodex.co.uk/")]
     public partial class cGetPreSalesHeaderResult : object {
         
         private EPOSDataImportWebService.eNumErrorStatus m_eErrorCodeField;
@@ -1025,7 +1025,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cPreSalesHeader", Namespace="http://server1.sample-pos.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cPreSalesHeader", Namespace="http://server1.jalnodex.co.uk/")]
     public partial class cPreSalesHeader : object {
         
         private string m_szLocationField;
@@ -1211,7 +1211,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cPreSalesBookingResult", Namespace="http://server1.sample-pos.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cPreSalesBookingResult", Namespace="http://server1.jalnodex.co.uk/")]
     public partial class cPreSalesBookingResult : object {
         
         private EPOSDataImportWebService.eNumErrorStatus m_eErrorCodeField;

@@ -2,7 +2,7 @@ namespace EPOSDataImportWebService {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stock-data.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_GetSubCategories2RequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -38,7 +38,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class StockTaker_GetSubCategories2Response {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetSubCategories2Response", Namespace="http://server1.stock-data.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetSubCategories2Response", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_GetSubCategories2ResponseBody Body;
         
         public StockTaker_GetSubCategories2Response() {
@@ -52,7 +52,7 @@ namespace EPOSDataImportWebService {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stock-data.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_GetSubCategories2ResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -72,7 +72,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class StockTaker_GetLocations2Request {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetLocations2", Namespace="http://server1.stock-data.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetLocations2", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_GetLocations2RequestBody Body;
         
         public StockTaker_GetLocations2Request() {
@@ -86,7 +86,7 @@ namespace EPOSDataImportWebService {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stock-data.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_GetLocations2RequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -130,7 +130,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class StockTaker_GetLocations2Response {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetLocations2Response", Namespace="http://server1.stock-data.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetLocations2Response", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_GetLocations2ResponseBody Body;
         
         public StockTaker_GetLocations2Response() {
@@ -144,7 +144,7 @@ namespace EPOSDataImportWebService {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stock-data.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_GetLocations2ResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -164,7 +164,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class StockTaker_GetSuppliers2Request {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetSuppliers2", Namespace="http://server1.stock-data.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetSuppliers2", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_GetSuppliers2RequestBody Body;
         
         public StockTaker_GetSuppliers2Request() {
@@ -178,7 +178,7 @@ namespace EPOSDataImportWebService {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stock-data.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_GetSuppliers2RequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -238,7 +238,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class StockTaker_GetSuppliers2Response {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetSuppliers2Response", Namespace="http://server1.stock-data.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetSuppliers2Response", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_GetSuppliers2ResponseBody Body;
         
         public StockTaker_GetSuppliers2Response() {
@@ -252,7 +252,7 @@ namespace EPOSDataImportWebService {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stock-data.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_GetSuppliers2ResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -272,7 +272,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class StockTaker_GetProducts2Request {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetProducts2", Namespace="http://server1.stock-data.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetProducts2", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_GetProducts2RequestBody Body;
         
         public StockTaker_GetProducts2Request() {
@@ -286,7 +286,7 @@ namespace EPOSDataImportWebService {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stock-data.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_GetProducts2RequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -346,7 +346,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class StockTaker_GetProducts2Response {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetProducts2Response", Namespace="http://server1.stock-data.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetProducts2Response", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_GetProducts2ResponseBody Body;
         
         public StockTaker_GetProducts2Response() {
@@ -360,7 +360,7 @@ namespace EPOSDataImportWebService {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stock-data.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_GetProducts2ResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -380,7 +380,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class StockTaker_GetRecipies2Request {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetRecipies2", Namespace="http://server1.stock-data.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="StockTaker_GetRecipies2", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.StockTaker_GetRecipies2RequestBody Body;
         
         public StockTaker_GetRecipies2Request() {
@@ -394,7 +394,7 @@ namespace EPOSDataImportWebService {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.stock-data.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class StockTaker_GetRecipies2RequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]

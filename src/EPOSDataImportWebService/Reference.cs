@@ -139,7 +139,7 @@ namespace EPOSDataImportWebService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTaker_SendStockCountResult", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTaker_SendStockCountResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cStockTaker_SendStockCountResult {
         
         private bool m_bErrorField;
@@ -427,7 +427,7 @@ namespace EPOSDataImportWebService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTaker_GetStockDataResult", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTaker_GetStockDataResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cStockTaker_GetStockDataResult {
         
         private bool m_bErrorField;
@@ -565,7 +565,7 @@ namespace EPOSDataImportWebService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTakerNextNoResult", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cStockTakerNextNoResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cStockTakerNextNoResult {
         
         private bool m_bErrorField;
@@ -607,7 +607,7 @@ namespace EPOSDataImportWebService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cOrderHeaderRec", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cOrderHeaderRec", Namespace="http://server1.jalnodex.co.uk/")]
     public class cOrderHeaderRec {
         
         private string m_szLocationField;
@@ -1009,7 +1009,7 @@ namespace EPOSDataImportWebService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCOrderDetRec", Namespace="http://server1.vendor.example/", ItemName="cOrderDetRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCOrderDetRec", Namespace="http://server1.jalnodex.co.uk/", ItemName="cOrderDetRec")]
     public class ArrayOfCOrderDetRec : System.Collections.Generic.List<EPOSDataImportWebService.cOrderDetRec> {
     }
 }

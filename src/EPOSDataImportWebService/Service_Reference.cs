@@ -42,7 +42,7 @@ namespace EPOSDataImportWebService {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCTimeAttendanceRec", Namespace="http://server1.tellerio-systems.co.uk/", ItemName="cTimeAttendanceRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCTimeAttendanceRec", Namespace="http://server1.jalnodex.co.uk/", ItemName="cTimeAttendanceRec")]
     public class ArrayOfCTimeAttendanceRec : System.Collections.Generic.List<EPOSDataImportWebService.cTimeAttendanceRec> {
     }
 }

@@ -87,7 +87,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class AddFontRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddFont", Namespace="http://server1.jalnodex.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddFont", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.AddFontRequestBody Body;
         
         public AddFontRequest() {
@@ -101,7 +101,7 @@ namespace EPOSDataImportWebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class AddFontRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -145,7 +145,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class AddFontResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddFontResponse", Namespace="http://server1.jalnodex.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddFontResponse", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.AddFontResponseBody Body;
         
         public AddFontResponse() {
@@ -159,7 +159,7 @@ namespace EPOSDataImportWebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class AddFontResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -179,7 +179,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetInstalledFontsRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetInstalledFonts", Namespace="http://server1.jalnodex.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetInstalledFonts", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.GetInstalledFontsRequestBody Body;
         
         public GetInstalledFontsRequest() {
@@ -193,7 +193,7 @@ namespace EPOSDataImportWebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class GetInstalledFontsRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -225,7 +225,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetInstalledFontsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetInstalledFontsResponse", Namespace="http://server1.jalnodex.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetInstalledFontsResponse", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.GetInstalledFontsResponseBody Body;
         
         public GetInstalledFontsResponse() {
@@ -239,7 +239,7 @@ namespace EPOSDataImportWebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class GetInstalledFontsResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -405,7 +405,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class RollBackMediaVoucherRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RollBackMediaVoucher", Namespace="http://server1.jalnodex.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RollBackMediaVoucher", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.RollBackMediaVoucherRequestBody Body;
         
         public RollBackMediaVoucherRequest() {
@@ -419,7 +419,7 @@ namespace EPOSDataImportWebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class RollBackMediaVoucherRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -459,7 +459,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class RollBackMediaVoucherResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="RollBackMediaVoucherResponse", Namespace="http://server1.jalnodex.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RollBackMediaVoucherResponse", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.RollBackMediaVoucherResponseBody Body;
         
         public RollBackMediaVoucherResponse() {
@@ -473,7 +473,7 @@ namespace EPOSDataImportWebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class RollBackMediaVoucherResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -493,7 +493,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class AddMediaVoucherRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddMediaVoucher", Namespace="http://server1.jalnodex.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddMediaVoucher", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.AddMediaVoucherRequestBody Body;
         
         public AddMediaVoucherRequest() {
@@ -507,7 +507,7 @@ namespace EPOSDataImportWebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class AddMediaVoucherRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -571,7 +571,7 @@ namespace EPOSDataImportWebService {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class AddMediaVoucherResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddMediaVoucherResponse", Namespace="http://server1.jalnodex.example/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddMediaVoucherResponse", Namespace="http://server1.jalnodex.co.uk/", Order=0)]
         public EPOSDataImportWebService.AddMediaVoucherResponseBody Body;
         
         public AddMediaVoucherResponse() {
@@ -585,7 +585,7 @@ namespace EPOSDataImportWebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://server1.jalnodex.co.uk/")]
     public partial class AddMediaVoucherResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]

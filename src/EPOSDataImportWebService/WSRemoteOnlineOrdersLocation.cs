@@ -1162,7 +1162,7 @@ namespace EPOSDataImportWebService {
     /// </summary>
     [System.Diagnostics.DebuggerStepThrough()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetStockTakerDataResult", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetStockTakerDataResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cGetStockTakerDataResult
     {
         

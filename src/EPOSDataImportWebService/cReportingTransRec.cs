@@ -7,7 +7,7 @@ namespace EPOSDataImportWebService
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name = "cReportingTransRec", Namespace = "http://server1.pos-reporting.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "cReportingTransRec", Namespace = "http://server1.jalnodex.co.uk/")]
     public class cReportingTransRec
     {
 
@@ -554,56 +554,56 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingPLURec", Namespace = "http://server1.pos-reporting.example/", ItemName = "cReportingPLURec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingPLURec", Namespace = "http://server1.jalnodex.co.uk/", ItemName = "cReportingPLURec")]
     public class ArrayOfCReportingPLURec : System.Collections.Generic.List<cReportingPLURec>
     {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingAdjustmentsRec", Namespace = "http://server1.pos-reporting.example/", ItemName = "cReportingAdjustmentsRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingAdjustmentsRec", Namespace = "http://server1.jalnodex.co.uk/", ItemName = "cReportingAdjustmentsRec")]
     public class ArrayOfCReportingAdjustmentsRec : System.Collections.Generic.List<cReportingAdjustmentsRec>
     {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingMediasRec", Namespace = "http://server1.pos-reporting.example/", ItemName = "cReportingMediasRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingMediasRec", Namespace = "http://server1.jalnodex.co.uk/", ItemName = "cReportingMediasRec")]
     public class ArrayOfCReportingMediasRec : System.Collections.Generic.List<cReportingMediasRec>
     {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingOthersRec", Namespace = "http://server1.pos-reporting.example/", ItemName = "cReportingOthersRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingOthersRec", Namespace = "http://server1.jalnodex.co.uk/", ItemName = "cReportingOthersRec")]
     public class ArrayOfCReportingOthersRec : System.Collections.Generic.List<cReportingOthersRec>
     {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingTaxRec", Namespace = "http://server1.pos-reporting.example/", ItemName = "cReportingTaxRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingTaxRec", Namespace = "http://server1.jalnodex.co.uk/", ItemName = "cReportingTaxRec")]
     public class ArrayOfCReportingTaxRec : System.Collections.Generic.List<cReportingTaxRec>
     {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingCardTypesRec", Namespace = "http://server1.pos-reporting.example/", ItemName = "cReportingCardTypesRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingCardTypesRec", Namespace = "http://server1.jalnodex.co.uk/", ItemName = "cReportingCardTypesRec")]
     public class ArrayOfCReportingCardTypesRec : System.Collections.Generic.List<cReportingCardTypesRec>
     {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingCustomersRec", Namespace = "http://server1.pos-reporting.example/", ItemName = "cReportingCustomersRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingCustomersRec", Namespace = "http://server1.jalnodex.co.uk/", ItemName = "cReportingCustomersRec")]
     public class ArrayOfCReportingCustomersRec : System.Collections.Generic.List<cReportingCustomersRec>
     {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingFiscalRec", Namespace = "http://server1.pos-reporting.example/", ItemName = "cReportingFiscalRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingFiscalRec", Namespace = "http://server1.jalnodex.co.uk/", ItemName = "cReportingFiscalRec")]
     public class ArrayOfCReportingFiscalRec : System.Collections.Generic.List<cReportingFiscalRec>
     {
     }
