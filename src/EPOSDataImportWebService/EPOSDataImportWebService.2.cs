@@ -218,7 +218,7 @@ namespace EPOSDataImportWebService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cPluStockResult", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cPluStockResult", Namespace="http://server1.jalnodex.co.uk/")]
     public class cPluStockResult : object {
         
         private string m_szLocationField;
@@ -272,13 +272,13 @@ namespace EPOSDataImportWebService
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCPluStockLevelBreakDown", Namespace="http://server1.example/", ItemName="cPluStockLevelBreakDown")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCPluStockLevelBreakDown", Namespace="http://server1.jalnodex.co.uk/", ItemName="cPluStockLevelBreakDown")]
     public class ArrayOfCPluStockLevelBreakDown : System.Collections.Generic.List<cPluStockLevelBreakDown> {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cPluStockLevelBreakDown", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cPluStockLevelBreakDown", Namespace="http://server1.jalnodex.co.uk/")]
     public class cPluStockLevelBreakDown : object {
         
         private long m_lProdCatField;

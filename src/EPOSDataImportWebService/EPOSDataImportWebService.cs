@@ -2,7 +2,7 @@ namespace EPOSDataImportWebService
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cOrderDetRec", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cOrderDetRec", Namespace="http://server1.jalnodex.co.uk/")]
     public class cOrderDetRec
     {
         private long m_lProdNumField;

@@ -299,7 +299,7 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cReasonCodesRec", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cReasonCodesRec", Namespace="http://server1.jalnodex.co.uk/")]
     public class cReasonCodesRec
     {
         
@@ -354,7 +354,7 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cBreakInBreakOutRec", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cBreakInBreakOutRec", Namespace="http://server1.jalnodex.co.uk/")]
     public class cBreakInBreakOutRec
     {
         
@@ -857,7 +857,7 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cAllowedLocationRec", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cAllowedLocationRec", Namespace="http://server1.jalnodex.co.uk/")]
     public class cAllowedLocationRec
     {
         
@@ -907,7 +907,7 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cProductUpdateRec", Namespace="http://server1.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cProductUpdateRec", Namespace="http://server1.jalnodex.co.uk/")]
     public class cProductUpdateRec
     {
         

@@ -769,7 +769,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cPosLinkWastageRow", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cPosLinkWastageRow", Namespace="http://server1.jalnodex.co.uk/")]
     public class cPosLinkWastageRow {
         
         private string m_szTypeField;

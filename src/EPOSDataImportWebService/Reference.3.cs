@@ -173,7 +173,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cNutritionInfoRec", Namespace="http://server1.epos-vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cNutritionInfoRec", Namespace="http://server1.jalnodex.co.uk/")]
     public class cNutritionInfoRec
     {
         
@@ -276,7 +276,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cProdNutRec", Namespace="http://server1.epos-vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cProdNutRec", Namespace="http://server1.jalnodex.co.uk/")]
     public class cProdNutRec
     {
         
@@ -319,7 +319,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cBreakDownRec", Namespace="http://server1.epos-vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cBreakDownRec", Namespace="http://server1.jalnodex.co.uk/")]
     public class cBreakDownRec
     {
         
@@ -434,7 +434,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cProductNutritionRec", Namespace="http://server1.epos-vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cProductNutritionRec", Namespace="http://server1.jalnodex.co.uk/")]
     public class cProductNutritionRec
     {
         
@@ -658,7 +658,7 @@ namespace EPOSDataImportWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cPLUNutritionRec", Namespace="http://server1.epos-vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cPLUNutritionRec", Namespace="http://server1.jalnodex.co.uk/")]
     public class cPLUNutritionRec
     {
         

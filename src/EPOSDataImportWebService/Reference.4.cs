@@ -1,7 +1,7 @@
 namespace EPOSDataImportWebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cReportingAdjustmentsRec", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cReportingAdjustmentsRec", Namespace="http://server1.jalnodex.co.uk/")]
     public partial class cReportingAdjustmentsRec
     {
         private long m_lLineNumField;
@@ -137,7 +137,7 @@ namespace EPOSDataImportWebService {
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cReportingMediasRec", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cReportingMediasRec", Namespace="http://server1.jalnodex.co.uk/")]
     public partial class cReportingMediasRec
     {
         private long m_lLineNumField;
@@ -303,7 +303,7 @@ namespace EPOSDataImportWebService {
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cReportingOthersRec", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cReportingOthersRec", Namespace="http://server1.jalnodex.co.uk/")]
     public partial class cReportingOthersRec
     {
         private long m_lLineNumField;
@@ -409,7 +409,7 @@ namespace EPOSDataImportWebService {
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cReportingTaxRec", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cReportingTaxRec", Namespace="http://server1.jalnodex.co.uk/")]
     public partial class cReportingTaxRec
     {
         private long m_lLineNumField;
@@ -465,7 +465,7 @@ namespace EPOSDataImportWebService {
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cReportingCardTypesRec", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cReportingCardTypesRec", Namespace="http://server1.jalnodex.co.uk/")]
     public partial class cReportingCardTypesRec
     {
         private long m_lLineNumField;
@@ -551,7 +551,7 @@ namespace EPOSDataImportWebService {
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cReportingCustomersRec", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cReportingCustomersRec", Namespace="http://server1.jalnodex.co.uk/")]
     public partial class cReportingCustomersRec
     {
         private long m_lLineNumField;
@@ -777,7 +777,7 @@ namespace EPOSDataImportWebService {
     }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cReportingFiscalRec", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cReportingFiscalRec", Namespace="http://server1.jalnodex.co.uk/")]
     public partial class cReportingFiscalRec
     {
         private long m_lLineNumField;

@@ -1,7 +1,7 @@
 namespace EPOSDataImportWebService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cStockLineRec", Namespace="http://server1.vendor.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cStockLineRec", Namespace="http://server1.jalnodex.co.uk/")]
     public class cStockLineRec {
         
         private long m_lProdNumField;

@@ -610,7 +610,7 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name = "cReportingPLURec", Namespace = "http://server1.pos-reporting.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "cReportingPLURec", Namespace = "http://server1.jalnodex.co.uk/")]
     public class cReportingPLURec
     {
 
@@ -1082,21 +1082,21 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingPlusDiscRec", Namespace = "http://server1.pos-reporting.example/", ItemName = "cReportingPlusDiscRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingPlusDiscRec", Namespace = "http://server1.jalnodex.co.uk/", ItemName = "cReportingPlusDiscRec")]
     public class ArrayOfCReportingPlusDiscRec : System.Collections.Generic.List<cReportingPlusDiscRec>
     {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingPlusTaxRec", Namespace = "http://server1.pos-reporting.example/", ItemName = "cReportingPlusTaxRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ArrayOfCReportingPlusTaxRec", Namespace = "http://server1.jalnodex.co.uk/", ItemName = "cReportingPlusTaxRec")]
     public class ArrayOfCReportingPlusTaxRec : System.Collections.Generic.List<cReportingPlusTaxRec>
     {
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name = "cReportingPlusDiscRec", Namespace = "http://server1.pos-reporting.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "cReportingPlusDiscRec", Namespace = "http://server1.jalnodex.co.uk/")]
     public class cReportingPlusDiscRec
     {
 
@@ -1238,7 +1238,7 @@ namespace EPOSDataImportWebService
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name = "cReportingPlusTaxRec", Namespace = "http://server1.pos-reporting.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "cReportingPlusTaxRec", Namespace = "http://server1.jalnodex.co.uk/")]
     public class cReportingPlusTaxRec
     {
 
