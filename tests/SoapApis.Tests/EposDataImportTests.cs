@@ -79,7 +79,7 @@ namespace SoapApis.Tests
         {
             var api = Api();
             var status = new cPreSalesBookingResult { m_szError = "before", m_iDetailsAdded = 4 };
-            Reply("ListPreSales", new List<W.cPreSalesHeader> { new W.cPreSalesHeader { m_szBookingRef = "B-1" }, new W.cPreSalesHeader { m_szBookingRef = "B-2", m_szFirstName = "Ann", m_iNoInParty = 6 } });
+            Reply("ListPreSales", new List<W.cPreSalesHeader> { new W.cPreSalesHeader { m_szBookingRef = "B-1" }, null, new W.cPreSalesHeader { m_szBookingRef = "B-2", m_szFirstName = "Ann", m_iNoInParty = 6 } });
             var list = api.ListPreSales("CO1", "L1", 5, new DateTime(2026, 3, 4), status, true, "B-", "u", "p");
             Sent("ListPreSales", "<szCompanyCode>CO1</szCompanyCode>", "<lTillNo>5</lTillNo>", "<dtBusDate>2026-03-04T00:00:00</dtBusDate>", "<m_szError>before</m_szError>", "<bNonCompleteOnly>true</bNonCompleteOnly>", "<szFilterRef>B-</szFilterRef>");
             Assert.Equal(new[] { "B-1", "B-2" }, list.Select(h => h.m_szBookingRef));

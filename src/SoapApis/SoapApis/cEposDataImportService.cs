@@ -370,6 +370,7 @@ namespace SoapApis.SoapApis
                     task.Wait(WaitTimeSpan, _cancelToken.Token);
                     if (task.Result!=null)
                     {
+                        objResult = task.Result.Body.objResult;
                         // The array is a copy, so changes to it do not reach the response object.
                         return task.Result.Body.GetPreSalesBookingResult.ToArray();
                     }
@@ -915,6 +916,7 @@ namespace SoapApis.SoapApis
                     task.Wait(WaitTimeSpan, _cancelToken.Token);
                     if (task.Result!=null)
                     {
+                        objResult = task.Result.Body.objResult;
                         // The array is a copy of the response list.
                         return task.Result.Body.ListPreSalesResult.ToArray();
                     }
