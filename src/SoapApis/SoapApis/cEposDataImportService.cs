@@ -1,5 +1,5 @@
 using System;
-using SoapApis.EPOSDataImportWebService;
+using EPOSDataImportWebService;
 using System.Threading;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -370,6 +370,7 @@ namespace SoapApis.SoapApis
                     task.Wait(WaitTimeSpan, _cancelToken.Token);
                     if (task.Result!=null)
                     {
+                        objResult = task.Result.Body.objResult;
                         // The array is a copy, so changes to it do not reach the response object.
                         return task.Result.Body.GetPreSalesBookingResult.ToArray();
                     }
@@ -915,6 +916,7 @@ namespace SoapApis.SoapApis
                     task.Wait(WaitTimeSpan, _cancelToken.Token);
                     if (task.Result!=null)
                     {
+                        objResult = task.Result.Body.objResult;
                         // The array is a copy of the response list.
                         return task.Result.Body.ListPreSalesResult.ToArray();
                     }
