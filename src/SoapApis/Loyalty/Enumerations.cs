@@ -84,4 +84,105 @@ namespace SoapApis.Loyalty
         ePerMonth = 3,
         ePerYear = 4,
     }
+
+    public enum eApplyTypes
+    {
+        eNone = 0,
+        eApplyAtSubTotal = 1,
+        ePromptAtSubTotal = 2,
+        eAutoApply = 3
+    }
+
+    public enum eCustomerSearchType
+    {
+        eLoyaltyCards = 0,
+        eDeposit = 1,
+        eCustomerApprovedLedger = 2,
+        eCustomers = 3
+    }
+
+    public enum eDateTypes
+    {
+        eAlwaysAllowed = 0,
+        eDaily = 1,
+        eWeekly = 2,
+        eMonthly = 3,
+        eYearly = 4,
+        ePeriod = 5,
+        eDaysFromSignup = 6,
+        eWeeksFromSignup = 7,
+        eMonthsFromSignup = 8,
+        eYearsFromSignup = 9,
+        eDateRange = 10,
+        eDaysPriorExpiry = 11,
+        eWeeksPriorExpiry = 12,
+        eMonthsPriorExpiry = 13,
+        eYearsPriorExpiry = 14
+    }
+
+    public enum eDietRule
+    {
+        eUnknown = 0,
+        eWant = 1,
+        eDoNotWant = 2
+    }
+
+    public enum eFilterType
+    {
+        eAdjustmentGroup = 0,
+        eMedia = 1
+    }
+
+    public enum eNumBonusType
+    {
+        eNone = 0,
+        eXPointsOnItems = 1,
+        eXBonusPointsOnItems = 2,
+        eXPointsOnTransaction = 3,
+        eXBonusPointsOnTransaction = 4
+    }
+
+    public enum eNumCashDailyAllowanceResetPeriod
+    {
+        eDaily = 0,
+        eWeekly = 1,
+        eMonthly = 2,
+        eYearly = 3
+    }
+
+    public enum eNumErrorStatus
+    {
+        eNOError = 0,
+        eError = 1
+    }
+
+    public enum eNumMandatoryType
+    {
+        eNONE = 0,
+        eCustomerDetails = 1,
+        eCustomerLoyalty = 2,
+        eCustomerWebOrdering = 3,
+        eEmployeeDetails = 4,
+        ePurchaseOrders = 5,
+        eDeliveries = 6,
+        eReturns = 7
+    }
+
+    public enum eNumSchemeType
+    {
+        eUnknown = 0,
+        ePoints = 1,
+        eCashLess = 2,
+        eSpendReachesXGetXPoints = 3,
+        eCashLessAdjusmentsAtZeroBalance = 4
+    }
+
+    public enum eFieldFormat
+    {
+        eUnknown = 0,
+        eString = 1,
+        eNumeric = 2,
+        eDate = 3,
+        eTime = 4
+    }
 }
