@@ -5,7 +5,7 @@ namespace PosLinkLoyaltyWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.2346" +
         "2.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cRewardAdjustment", Namespace="http://poslinkloyaltyservice.pelvivioonline.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cRewardAdjustment", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cRewardAdjustment {
         
         private int m_iStampOffsetField;
@@ -108,14 +108,14 @@ namespace PosLinkLoyaltyWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.2346" +
         "2.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCRewardAdjustmentDet", Namespace="http://poslinkloyaltyservice.pelvivioonline.example/", ItemName="cRewardAdjustmentDet")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCRewardAdjustmentDet", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cRewardAdjustmentDet")]
     public class ArrayOfCRewardAdjustmentDet : System.Collections.Generic.List<PosLinkLoyaltyWebService.cRewardAdjustmentDet> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.2346" +
         "2.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cRewardAdjustmentDet", Namespace="http://poslinkloyaltyservice.pelvivioonline.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cRewardAdjustmentDet", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cRewardAdjustmentDet {
         
         private int m_iAdjustmentNoField;
@@ -158,7 +158,7 @@ namespace PosLinkLoyaltyWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.2346" +
         "2.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cServiceCallResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cServiceCallResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cServiceCallResult {
         
         private string m_szErrorField;
@@ -189,7 +189,7 @@ namespace PosLinkLoyaltyWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.2346" +
         "2.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cBAAResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cBAAResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cBAAResult {
         
         private PosLinkLoyaltyWebService.eNumErrorStatus m_eNumErrorStatusField;
@@ -220,14 +220,14 @@ namespace PosLinkLoyaltyWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.2346" +
         "2.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCEmployeeSearchField", Namespace="http://poslinkloyaltyservice.pelvivioonline.example/", ItemName="cEmployeeSearchField")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCEmployeeSearchField", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cEmployeeSearchField")]
     public class ArrayOfCEmployeeSearchField : System.Collections.Generic.List<PosLinkLoyaltyWebService.cEmployeeSearchField> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.2346" +
         "2.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cEmployeeSearchField", Namespace="http://poslinkloyaltyservice.pelvivioonline.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cEmployeeSearchField", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cEmployeeSearchField {
         
         private string m_szFieldField;
@@ -270,7 +270,7 @@ namespace PosLinkLoyaltyWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.2346" +
         "2.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cEmployeeSearchResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cEmployeeSearchResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cEmployeeSearchResult {
         
         private bool m_bErrorField;
@@ -313,14 +313,14 @@ namespace PosLinkLoyaltyWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.2346" +
         "2.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCSmallEmployeeRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.example/", ItemName="cSmallEmployeeRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCSmallEmployeeRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cSmallEmployeeRec")]
     public class ArrayOfCSmallEmployeeRec : System.Collections.Generic.List<PosLinkLoyaltyWebService.cSmallEmployeeRec> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.2346" +
         "2.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cSmallEmployeeRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cSmallEmployeeRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cSmallEmployeeRec {
         
         private string m_szEmployeeIDField;
@@ -447,7 +447,7 @@ namespace PosLinkLoyaltyWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.2346" +
         "2.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cAddEmployeeTransactionResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cAddEmployeeTransactionResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cAddEmployeeTransactionResult {
         
         private string m_szGUIDField;
@@ -514,7 +514,7 @@ namespace PosLinkLoyaltyWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.2346" +
         "2.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetEmployeeDetailsResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetEmployeeDetailsResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cGetEmployeeDetailsResult {
         
         private bool m_bErrorField;
@@ -701,7 +701,7 @@ namespace PosLinkLoyaltyWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.2346" +
         "2.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cEmployeeRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cEmployeeRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cEmployeeRec {
         
         private string m_szTitleField;
@@ -936,7 +936,7 @@ namespace PosLinkLoyaltyWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.2346" +
         "2.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cEmployeeSchemeRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cEmployeeSchemeRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cEmployeeSchemeRec {
         
         private long m_lSchemeNoField;

@@ -4,7 +4,7 @@ namespace PosLinkLoyaltyWebService {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGivexProcResult", Namespace="http://loyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGivexProcResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cGivexProcResult {
         
         private bool m_bErrorField;
@@ -94,7 +94,7 @@ namespace PosLinkLoyaltyWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cSendTxtMsgResult", Namespace="http://loyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cSendTxtMsgResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cSendTxtMsgResult {
         
         private bool m_bErrorField;
@@ -256,7 +256,7 @@ namespace PosLinkLoyaltyWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetGivexPromoCodesResult", Namespace="http://loyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetGivexPromoCodesResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cGetGivexPromoCodesResult {
         
         private bool m_bErrorField;
@@ -310,13 +310,13 @@ namespace PosLinkLoyaltyWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCGivexPromoCode", Namespace="http://loyaltyservice.example/", ItemName="cGivexPromoCode")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCGivexPromoCode", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cGivexPromoCode")]
     public class ArrayOfCGivexPromoCode : System.Collections.Generic.List<PosLinkLoyaltyWebService.cGivexPromoCode> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGivexPromoCode", Namespace="http://loyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGivexPromoCode", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cGivexPromoCode {
         
         private long m_lCodeField;
@@ -358,7 +358,7 @@ namespace PosLinkLoyaltyWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cServiceTestResult", Namespace="http://loyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cServiceTestResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cServiceTestResult {
         
         private string m_szVersionField;
@@ -436,7 +436,7 @@ namespace PosLinkLoyaltyWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cAddressResult", Namespace="http://loyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cAddressResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cAddressResult {
         
         private string m_szPostCodeField;
@@ -526,13 +526,13 @@ namespace PosLinkLoyaltyWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfString", Namespace="http://loyaltyservice.example/", ItemName="string")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfString", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="string")]
     public class ArrayOfString : System.Collections.Generic.List<string> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cRedeemStruct", Namespace="http://loyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cRedeemStruct", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cRedeemStruct {
         
         private bool m_bErrorField;
@@ -658,13 +658,13 @@ namespace PosLinkLoyaltyWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCLoyaltyBonusRewardRec", Namespace="http://loyaltyservice.example/", ItemName="cLoyaltyBonusRewardRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCLoyaltyBonusRewardRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cLoyaltyBonusRewardRec")]
     public class ArrayOfCLoyaltyBonusRewardRec : System.Collections.Generic.List<PosLinkLoyaltyWebService.cLoyaltyBonusRewardRec> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cLoyaltyBonusRewardRec", Namespace="http://loyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cLoyaltyBonusRewardRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cLoyaltyBonusRewardRec {
         
         private long m_lBonusOffsetField;
@@ -790,7 +790,7 @@ namespace PosLinkLoyaltyWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cGetCodesResult", Namespace="http://loyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cGetCodesResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cGetCodesResult {
         
         private string m_szErrorField;
@@ -832,13 +832,13 @@ namespace PosLinkLoyaltyWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCCodesRec", Namespace="http://loyaltyservice.example/", ItemName="cCodesRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCCodesRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cCodesRec")]
     public class ArrayOfCCodesRec : System.Collections.Generic.List<PosLinkLoyaltyWebService.cCodesRec> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cCodesRec", Namespace="http://loyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cCodesRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cCodesRec {
         
         private string m_szCodeGroupField;
@@ -916,13 +916,13 @@ namespace PosLinkLoyaltyWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCSearchOptions", Namespace="http://loyaltyservice.example/", ItemName="cSearchOptions")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCSearchOptions", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cSearchOptions")]
     public class ArrayOfCSearchOptions : System.Collections.Generic.List<PosLinkLoyaltyWebService.cSearchOptions> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cSearchOptions", Namespace="http://loyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cSearchOptions", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cSearchOptions {
         
         private string m_szFieldNameField;
@@ -976,7 +976,7 @@ namespace PosLinkLoyaltyWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cCustomerSearchResult", Namespace="http://loyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cCustomerSearchResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cCustomerSearchResult {
         
         private string m_szErrorField;
@@ -1018,7 +1018,7 @@ namespace PosLinkLoyaltyWebService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCCustomerSearchRec", Namespace="http://loyaltyservice.example/", ItemName="cCustomerSearchRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCCustomerSearchRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cCustomerSearchRec")]
     public class ArrayOfCCustomerSearchRec : System.Collections.Generic.List<PosLinkLoyaltyWebService.cCustomerSearchRec> {
     }
 }

@@ -2,7 +2,7 @@ namespace PosLinkLoyaltyWebService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cEmployeeRulesRec", Namespace="http://poslinkloyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cEmployeeRulesRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cEmployeeRulesRec {
         
         private long m_lSchemeNoField;
@@ -128,37 +128,37 @@ namespace PosLinkLoyaltyWebService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCSpendResult", Namespace="http://poslinkloyaltyservice.example/", ItemName="cSpendResult")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCSpendResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cSpendResult")]
     public class ArrayOfCSpendResult : System.Collections.Generic.List<cSpendResult> {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCEmployeeRulesRec", Namespace="http://poslinkloyaltyservice.example/", ItemName="cEmployeeRulesRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCEmployeeRulesRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cEmployeeRulesRec")]
     public class ArrayOfCEmployeeRulesRec : System.Collections.Generic.List<cEmployeeRulesRec> {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCMediaRestrictionRec", Namespace="http://poslinkloyaltyservice.example/", ItemName="cMediaRestrictionRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCMediaRestrictionRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cMediaRestrictionRec")]
     public class ArrayOfCMediaRestrictionRec : System.Collections.Generic.List<cMediaRestrictionRec> {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCEmployeeAdjustmentRulesRec", Namespace="http://poslinkloyaltyservice.example/", ItemName="cEmployeeAdjustmentRulesRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCEmployeeAdjustmentRulesRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cEmployeeAdjustmentRulesRec")]
     public class ArrayOfCEmployeeAdjustmentRulesRec : System.Collections.Generic.List<cEmployeeAdjustmentRulesRec> {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCTextItem", Namespace="http://poslinkloyaltyservice.example/", ItemName="cTextItem")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCTextItem", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cTextItem")]
     public class ArrayOfCTextItem : System.Collections.Generic.List<cTextItem> {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cMediaRestrictionRec", Namespace="http://poslinkloyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cMediaRestrictionRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cMediaRestrictionRec {
         
         private long m_lSchemeNoField;
@@ -188,7 +188,7 @@ namespace PosLinkLoyaltyWebService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cEmployeeAdjustmentRulesRec", Namespace="http://poslinkloyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cEmployeeAdjustmentRulesRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cEmployeeAdjustmentRulesRec {
         
         private System.DateTime m_dtFromDateField;
@@ -338,7 +338,7 @@ namespace PosLinkLoyaltyWebService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cTextItem", Namespace="http://poslinkloyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cTextItem", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cTextItem {
         
         private string m_szTextField;
@@ -392,7 +392,7 @@ namespace PosLinkLoyaltyWebService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cSpendResult", Namespace="http://poslinkloyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cSpendResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cSpendResult {
         
         private eNumValueType m_eValueTypeField;
@@ -506,7 +506,7 @@ namespace PosLinkLoyaltyWebService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cDeDupeCustomersResult", Namespace="http://poslinkloyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cDeDupeCustomersResult", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cDeDupeCustomersResult {
         
         private long m_lRecordsRemovedField;
@@ -536,13 +536,13 @@ namespace PosLinkLoyaltyWebService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCCustomerRec", Namespace="http://poslinkloyaltyservice.example/", ItemName="cCustomerRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCCustomerRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cCustomerRec")]
     public class ArrayOfCCustomerRec : System.Collections.Generic.List<cCustomerRec> {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cCustomerRec", Namespace="http://poslinkloyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cCustomerRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cCustomerRec {
         
         private long m_lCustomerField;
@@ -1028,13 +1028,13 @@ namespace PosLinkLoyaltyWebService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCDietRequirementRec", Namespace="http://poslinkloyaltyservice.example/", ItemName="cDietRequirementRec")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfCDietRequirementRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/", ItemName="cDietRequirementRec")]
     public class ArrayOfCDietRequirementRec : System.Collections.Generic.List<cDietRequirementRec> {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="cDietRequirementRec", Namespace="http://poslinkloyaltyservice.example/")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="cDietRequirementRec", Namespace="http://poslinkloyaltyservice.pelvivioonline.com/")]
     public class cDietRequirementRec {
         
         private long m_lOffsetField;
