@@ -213,5 +213,211 @@ namespace SoapApis.Tests
             Assert.Equal("topped up", api.TopUpCash("KEY", 3301, 20.25).m_szError);
             Sent("lCustomer", 3301, "dCashVal", 20.25);
         }
+
+        [Fact]
+        public void E6_CustomersAndCards()
+        {
+            var api = Api();
+            Reply("CustomerSearch", new cCustomerSearchResult
+            {
+                m_szError = "two found",
+                m_arrRecords = new ArrayOfCCustomerSearchRec { new cCustomerSearchRec { m_lCustomerNo = 3301, m_szSurname = "Okafor" }, new cCustomerSearchRec { m_lCustomerNo = 3302, m_szSurname = "Lindqvist" } }
+            });
+            var criteria = new[]
+            {
+                new Loyalty.SearchOptions { m_szFieldName = "Surname", m_szSearchVal = "Ok", m_eFormat = Loyalty.eFieldFormat.eString },
+                new Loyalty.SearchOptions { m_szFieldName = "PostCode", m_szSearchVal = "AB1", m_iDP = 2 }
+            };
+            var found = api.CustomerSearch("KEY", criteria, Loyalty.eCustomerSearchType.eCustomers, 100, 20, true, false);
+            Sent("m_szFieldName", "Surname", "m_szSearchVal", "Ok", "m_eFormat", "eString", "m_szFieldName", "PostCode", "m_iDP", 2,
+                "eSearchType", "eCustomers", "lFromCustomerNo", 100, "iMaxRecs", 20, "bFilterByLocation", "true", "bExactMatch", "false");
+            Assert.Equal("two found", found.m_szError);
+            Assert.Equal(new[] { "Okafor", "Lindqvist" }, found.m_arrRecords.Select(r => r.m_szSurname));
+
+            Reply("PosLinkUpdateCustomerDetails", new cAddCustomerResult { m_lCustomerNo = 3303 });
+            var customer = new Loyalty.CustomerSearchRec { m_szForename = "Ada", m_szSurname = "Okafor", m_dtDateOfBirth = new DateTime(1990, 8, 9) };
+            Assert.Equal(3303, api.PosLinkUpdateCustomerDetails("KEY", customer, Loyalty.eCustomerSearchType.eLoyaltyCards, 77, 14, 2, 2027, true, Loyalty.eUpdateMode.eAddNew).m_lCustomerNo);
+            Sent("m_szForename", "Ada", "m_szSurname", "Okafor", "m_dtDateOfBirth", "1990-08-09T00:00:00", "eCustomerType", "eLoyaltyCards", "bCheckEmailAddress", "true", "eNumUpdateMode", "eAddNew");
+
+            Reply("AddNewCard", Card("6010"));
+            AssertCard("6010", api.AddNewCard("KEY", 77, 3303, "6010", 5.5, 12, "SIGNUP", 14, 2, 2027));
+            Sent("lCustomer", 3303, "szCardNo", "6010", "dPLUValue", 5.5, "lUsedSchemeNo", 12, "szSignUpCode", "SIGNUP");
+
+            Reply("RenewLoyaltyCard", new cRenewLoyaltyCardResult { m_objCardRec = Card("6011"), m_iRenewYear = 2028, m_iRemainDays = 12 });
+            var renewed = api.RenewLoyaltyCard("KEY", 77, 9.99, "6011", 14, 2, 2027, true, false, true);
+            Sent("dPLUValue", 9.99, "szCardNo", "6011", "bCheckOnly", "true", "bAllowNonExpiredCard", "false", "bAddRemainingDays", "true");
+            AssertCard("6011", renewed.m_objCardRec);
+            Assert.Equal(2028, renewed.m_iRenewYear);
+            Assert.Equal(12, renewed.m_iRemainDays);
+
+            Reply("ReverseRenewLoyaltyCard", new cReverseRenewLoyaltyCardResult { m_bError = true, m_szError = "not renewed" });
+            Assert.Equal("not renewed", api.ReverseRenewLoyaltyCard("KEY", 77, 9.99, "6011", 1, 2, 2026, true, 31, 1, 2027, 12).m_szError);
+            Sent("iDateIssued_Day", 1, "iDateIssued_Year", 2026, "bEnabled", "true", "iDateExpired_Day", 31, "iDateExpired_Year", 2027, "lSchemeNo", 12);
+
+            Reply("GetMandatoryFields", new cGetMandatoryFieldsResult { m_arrRecs = new ArrayOfCMandatoryFieldsRec { new cMandatoryFieldsRec { m_sControlID = "txtEmail", m_bMandatory = true }, new cMandatoryFieldsRec { m_sControlID = "txtPhone", m_bVisible = true } } });
+            var fields = api.GetMandatoryFields("KEY", Loyalty.eNumMandatoryType.eCustomerLoyalty);
+            Sent("eType", "eCustomerLoyalty");
+            Assert.Equal(new[] { "txtEmail", "txtPhone" }, fields.m_arrRecs.Select(r => r.m_sControlID));
+            Assert.True(fields.m_arrRecs[0].m_bMandatory);
+
+            Reply("GetSearchFields", new ArrayOfCSearchOptions { new cSearchOptions { m_szFieldName = "Surname", m_eFormat = PosLinkLoyaltyWebService.eFieldFormat.eString }, new cSearchOptions { m_szFieldName = "DOB", m_eFormat = PosLinkLoyaltyWebService.eFieldFormat.eDate } });
+            var searchFields = api.GetSearchFields("KEY", Loyalty.eCustomerSearchType.eDeposit);
+            Sent("eSearchType", "eDeposit");
+            Assert.Equal(new[] { "Surname", "DOB" }, searchFields.Select(f => f.m_szFieldName));
+            Assert.Equal(Loyalty.eFieldFormat.eDate, searchFields[1].m_eFormat);
+
+            Reply("GetAddressFromPostCode", new cAddressResult { m_szPostCode = "AB1 2CD", m_dlat = 57.1, m_bLatFound = true, m_arrAddress = new ArrayOfString { "1 High St", "Aberdeen" } });
+            var address = api.GetAddressFromPostCode("AB1 2CD", false);
+            Sent("szPostCode", "AB1 2CD", "bLngLatOnly", "false");
+            Assert.Equal(57.1, address.m_dlat);
+            Assert.True(address.m_bLatFound);
+            Assert.Equal(new[] { "1 High St", "Aberdeen" }, address.m_arrAddress);
+        }
+
+        [Fact]
+        public void E7_CustomerTransactions()
+        {
+            var api = Api();
+            Reply("GetCustomerTransactions", new cGetCustomerTransactionsResult
+            {
+                m_szCustomerName = "Ada Okafor", m_szPostCode = "AB1 2CD",
+                m_arrTransactions = new ArrayOfCCustomerTransactionHeader { new cCustomerTransactionHeader { m_lID = 501, m_dSalVal = 12.5 }, new cCustomerTransactionHeader { m_lID = 502, m_szLocationDesc = "Harbour" } }
+            });
+            var headers = api.GetCustomerTransactions("KEY", 3301, "LOC9");
+            Sent("lCustomerNo", 3301, "szLocation", "LOC9");
+            Assert.Equal("Ada Okafor", headers.m_szCustomerName);
+            Assert.Equal(new long[] { 501, 502 }, headers.m_arrTransactions.Select(t => t.m_lID));
+            Assert.Equal("Harbour", headers.m_arrTransactions[1].m_szLocationDesc);
+
+            Reply("GetCustomerTransactionItems", new cGetCustomerTransactionItemsResult
+            {
+                m_arrLocations = new ArrayOfCLocationRec { new cLocationRec { m_szCode = "LOC9", m_szDescription = "Harbour" } },
+                m_arrTransactions = new ArrayOfCCustomerTransactionDetail { new cCustomerTransactionDetail { m_eLineType = PosLinkLoyaltyWebService.eNumTransLineTypes.MEDIA, m_szDescription = "Card" }, new cCustomerTransactionDetail { m_lTransNo = 8802 } }
+            });
+            var items = api.GetCustomerTransactionItems("KEY", 3301, "LOC9", 7, Loyalty.eNumTransLineTypes.DISCOUNT, true, 1, 1, 2027, 28, 2, 2027);
+            Sent("lOffsetFilter", 7, "eLineTypeFilter", "DISCOUNT", "bFilterByLineType", "true", "iDayFrom", 1, "iMonthFrom", 1, "iYearFrom", 2027, "iDayTo", 28, "iMonthTo", 2, "iYearTo", 2027);
+            Assert.Equal("Harbour", items.m_arrLocations.Single().m_szDescription);
+            Assert.Equal(Loyalty.eNumTransLineTypes.MEDIA, items.m_arrTransactions[0].m_eLineType);
+            Assert.Equal(8802, items.m_arrTransactions[1].m_lTransNo);
+
+            Reply("GetCustomerTransactionsDetail", new cGetCustomerTransactionsDetailResult { m_arrDetails = new ArrayOfCCustomerTransactionDetail { new cCustomerTransactionDetail { m_dQty = 2 }, new cCustomerTransactionDetail { m_szLocation = "LOC8" } } });
+            var detail = api.GetCustomerTransactionsDetail("KEY", 501);
+            Sent("lHeadID", 501);
+            Assert.Equal(2, detail.m_arrDetails[0].m_dQty);
+            Assert.Equal("LOC8", detail.m_arrDetails[1].m_szLocation);
+        }
+
+        [Fact]
+        public void E8_CodesAndAdjustments()
+        {
+            var api = Api();
+            Reply("GetCodes", new cGetCodesResult { m_arrCodes = new ArrayOfCCodesRec { new cCodesRec { m_szCode = "T1", m_szTranslation = "Mr" }, new cCodesRec { m_szCode = "T2", m_lCodeValue = 2 } } });
+            var codes = api.GetCodes("KEY", "TITLES");
+            Sent("szCodeGroup", "TITLES");
+            Assert.Equal(new[] { "T1", "T2" }, codes.m_arrCodes.Select(c => c.m_szCode));
+            Assert.Equal("Mr", codes.m_arrCodes[0].m_szTranslation);
+
+            Reply("GetAdjustmentCode", new cGetBopzyAdjustmentCodeResult { m_lAdjustmentNo = 61, m_szDesc = "Staff discount" });
+            var adjustment = api.GetAdjustmentCode("KEY", "Staff");
+            Sent("szDescription", "Staff");
+            Assert.Equal(61, adjustment.m_lAdjustmentNo);
+            Assert.Equal("Staff discount", adjustment.m_szDesc);
+
+            Reply("GetBopzyAdjustmentCode", new cGetBopzyAdjustmentCodeResult { m_lAdjustmentNo = 62, m_szDesc = "Promo" });
+            Assert.Equal(62, api.GetBopzyAdjustmentCode("KEY", "PR", "Promo").m_lAdjustmentNo);
+            Sent("szCode", "PR", "szDesc", "Promo");
+        }
+
+        [Fact]
+        public void E9_GiftProcessor()
+        {
+            var api = Api();
+            // The stand-in answers with the result alone, so the reply carries no bNoReply: the
+            // caller's true comes back as the reply's false.
+            Reply("GivexProc", new cGivexProcResult { m_szGotData = "OK 100", m_dDuration = 0.5, m_bFailOver = true });
+            bool noReply = true;
+            var proc = api.GivexProc("COMP", "LOC9", 4, "BAL 6001", ref noReply, "user", "pw", "gw1.example", "gw2.example", 50, 51, 30);
+            Sent("szCompanyCode", "COMP", "szLocation", "LOC9", "iTerminalNo", 4, "szSendData", "BAL 6001", "bNoReply", "true", "szUserID", "user", "szPassword", "pw",
+                "szURL1", "gw1.example", "szURL2", "gw2.example", "iPort1", 50, "iPort2", 51, "iTimeOut", 30);
+            Assert.False(noReply);
+            Assert.Equal("OK 100", proc.m_szGotData);
+            Assert.True(proc.m_bFailOver);
+
+            Reply("GetGivexPromoCodes", new cGetGivexPromoCodesResult { m_iCodesCount = 2, m_arrCodes = new ArrayOfCGivexPromoCode { new cGivexPromoCode { m_lCode = 71, m_szDesc = "Spring" }, new cGivexPromoCode { m_lCode = 72, m_dSinglePointValue = 0.01 } } });
+            var promo = api.GetGivexPromoCodes("KEY", "6001");
+            Sent("szCardNo", "6001");
+            Assert.Equal(2, promo.m_iCodesCount);
+            Assert.Equal(new long[] { 71, 72 }, promo.m_arrCodes.Select(c => c.m_lCode));
+            Assert.Equal("Spring", promo.m_arrCodes[0].m_szDesc);
+        }
+
+        [Fact]
+        public void E10_Employees()
+        {
+            var api = Api();
+            Reply("EmployeeSearch", new cEmployeeSearchResult { m_arrEmployees = new ArrayOfCSmallEmployeeRec { new cSmallEmployeeRec { m_szEmployeeID = "E1", m_szLastName = "Okafor" }, new cSmallEmployeeRec { m_szEmployeeID = "E2", m_lSchemeID = 4 } } });
+            var fields = new[] { new Loyalty.EmployeeSearchField { m_szField = "LastName", m_szVal = "Ok", m_bString = true }, new Loyalty.EmployeeSearchField { m_szField = "SchemeID", m_szVal = "4" } };
+            var employees = api.EmployeeSearch("KEY", fields, 77, 25);
+            Sent("m_szField", "LastName", "m_szVal", "Ok", "m_bString", "true", "m_szField", "SchemeID", "m_szVal", "4", "lClerkID", 77, "iMaxRecords", 25);
+            Assert.Equal(new[] { "E1", "E2" }, employees.m_arrEmployees.Select(e => e.m_szEmployeeID));
+            Assert.Equal(4, employees.m_arrEmployees[1].m_lSchemeID);
+
+            Reply("AddEmployeeTransaction", new cAddEmployeeTransactionResult { m_szGUID = "G-1", m_lPointsBalance = 340, m_dCashBalance = 18.5 });
+            var trans = api.AddEmployeeTransaction("KEY", "T-1", "E1", "LOC9", 4, 77, 3, 14, 2, 2027, 13, 45, 10, Loyalty.eNumTransType.eCredit, 6.5, Loyalty.eNumValueType.eValue, 2, "R-1");
+            Sent("szTransGUID", "T-1", "szEmployeeID", "E1", "iTillNo", 4, "iSchemeNo", 3, "iSec", 10, "eTransType", "eCredit", "dTransValue", 6.5, "eValueType", "eValue", "iQty", 2, "szRuleGUID", "R-1");
+            Assert.Equal("G-1", trans.m_szGUID);
+            Assert.Equal(340, trans.m_lPointsBalance);
+            Assert.Equal(18.5, trans.m_dCashBalance);
+
+            Reply("GetEmployeeDetails", new cGetEmployeeDetailsResult
+            {
+                m_bCurrentClerk = true, m_dCashBalance = 18.5, m_arrPhotoBytes = new byte[] { 9, 8 },
+                m_objEmployeeRec = new cEmployeeRec { m_szFirstName = "Ada", m_szEmployeeID = "E1" },
+                m_objScheme = new cEmployeeSchemeRec { m_szDescription = "Staff", m_arrRules = new ArrayOfCEmployeeRulesRec { new cEmployeeRulesRec { m_eRuleType = PosLinkLoyaltyWebService.eRuleType.eWeeklyCashSpendLimit, m_dRuleVal = 50 } } },
+                m_arrSpendLimits = new ArrayOfCSpendResult { new cSpendResult { m_dLimit = 50, m_eRuleType = PosLinkLoyaltyWebService.eRuleType.eDailyPointsSpendLimit }, new cSpendResult { m_dAvailable = 12 } },
+                m_objDailySpendLimitCash = new cEmployeeRulesRec { m_szRuleGUID = "R-9" }
+            });
+            var details = api.GetEmployeeDetails("KEY", "E1", 77, 14, 2, 2027);
+            Sent("szEmployeeID", "E1", "lClerkID", 77, "iDay", 14, "iMonth", 2, "iYear", 2027);
+            Assert.True(details.m_bCurrentClerk);
+            Assert.Equal(new byte[] { 9, 8 }, details.m_arrPhotoBytes);
+            Assert.Equal("Ada", details.m_objEmployeeRec.m_szFirstName);
+            Assert.Equal(Loyalty.eRuleType.eWeeklyCashSpendLimit, details.m_objScheme.m_arrRules.Single().m_eRuleType);
+            Assert.Equal(Loyalty.eRuleType.eDailyPointsSpendLimit, details.m_arrSpendLimits[0].m_eRuleType);
+            Assert.Equal(12, details.m_arrSpendLimits[1].m_dAvailable);
+            Assert.Equal("R-9", details.m_objDailySpendLimitCash.m_szRuleGUID);
+        }
+
+        [Fact]
+        public void NullLists_AreSentAsNoElement()
+        {
+            var api = Api();
+            Reply("CustomerSearch", new cCustomerSearchResult { m_szError = "none" });
+            Assert.Null(api.CustomerSearch("KEY", null, Loyalty.eCustomerSearchType.eCustomers, 0, 5, false, true).m_arrRecords);
+            Reply("EmployeeSearch", new cEmployeeSearchResult { m_szError = "none" });
+            Assert.Equal("none", api.EmployeeSearch("KEY", null, 77, 5).m_szError);
+            Reply("PosLinkGainPointsV2", Redeem(1));
+            AssertRedeem(1, api.PosLinkGainPointsV2("KEY", "6001", 1, 0, 14, 2, 2027, 12, false, 0, false, 0, null));
+
+            var requests = _standIn.Requests;
+            Assert.DoesNotContain("arrSearchCriteria", requests[0]);
+            Assert.DoesNotContain("arrFields", requests[1]);
+            Assert.DoesNotContain("arrBonusItems", requests[2]);
+        }
+
+        [Fact]
+        public void Errors_ReachTheCaller()
+        {
+            Assert.Equal("No Service Client", Assert.Throws<Exception>(() => new cPosLinkLoyaltySoapRequests().ServiceTest("KEY")).Message);
+
+            var api = Api();
+            _standIn.Reply("PosLinkGetCardDetails", "<Fault>card blocked</Fault>");
+            var fault = Assert.Throws<AggregateException>(() => api.PosLinkGetCardDetails("KEY", "6001", 14, 2, 2027, false, 77));
+            Assert.Contains("card blocked", fault.InnerException.Message);
+
+            _standIn.Stop();
+            var closed = Assert.Throws<AggregateException>(() => api.CheckCompanyCode("KEY"));
+            Assert.IsAssignableFrom<System.ServiceModel.CommunicationException>(closed.InnerException);
+        }
     }
 }
