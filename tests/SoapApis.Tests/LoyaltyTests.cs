@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
@@ -45,7 +46,7 @@ namespace SoapApis.Tests
         {
             string request = _standIn.Requests.Last();
             for (int i = 0; i < nameValues.Length; i += 2)
-                Assert.Contains("<" + nameValues[i] + ">" + nameValues[i + 1] + "</" + nameValues[i] + ">", request);
+                Assert.Contains("<" + nameValues[i] + ">" + Convert.ToString(nameValues[i + 1], CultureInfo.InvariantCulture) + "</" + nameValues[i] + ">", request);
         }
 
         [Fact]
