@@ -1,4 +1,5 @@
 using PaydiantWebService;
+using System;
 using System.Diagnostics.CodeAnalysis;
 
 namespace SoapApis.SoapApis

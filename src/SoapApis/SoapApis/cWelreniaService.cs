@@ -1,4 +1,5 @@
 using CymeRix;
+using System;
 
 namespace SoapApis.SoapApis
 {
