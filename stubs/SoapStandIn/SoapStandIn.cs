@@ -111,7 +111,9 @@ namespace SoapStandIn
                 if (IsLicenceCheck(operation))
                     reply = "<Fault>licence refused</Fault>";
                 else if (reply == null && IsPaymentStatus(operation))
-                    reply = "<Paid>false</Paid><Status>NotPaid</Status>";
+                    reply = operation.StartsWith("BulkCloud") ? "<RecordCount>0</RecordCount>"
+                        : operation.StartsWith("RetrieveTransactionMetadata") ? "<currentTransactionStatus>PENDING</currentTransactionStatus>"
+                        : "<Message>NotPaid</Message>";
 
                 XNamespace ns = call.Name.Namespace;
                 XElement content = reply != null
@@ -162,7 +164,8 @@ namespace SoapStandIn
         static bool IsPaymentStatus(string operation)
         {
             return operation.IndexOf("PaymentStatus", StringComparison.OrdinalIgnoreCase) >= 0
-                || operation.IndexOf("PaymentsStatus", StringComparison.OrdinalIgnoreCase) >= 0;
+                || operation.IndexOf("PaymentsStatus", StringComparison.OrdinalIgnoreCase) >= 0
+                || operation.StartsWith("RetrieveTransactionMetadata");
         }
 
         static string FaultText(XElement fault)

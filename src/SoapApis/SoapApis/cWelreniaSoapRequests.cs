@@ -176,9 +176,8 @@ namespace SoapApis.SoapApis
 			objResult = this.m_objService.wsdlPunch (apiKey, badgeNumber, cardNumber, action, externalCostCentre, timestamp);
 			if (objResult != null)
 			{
-				// The client's response type is copied into a reference type with a different
-				// name, so only members that match by copy rules carry over.
-				objReference = CopyClass <WelreniaReference.PunchValidation> (objResult);
+				// The punch result is the response's return part.
+				objReference = CopyClass <WelreniaReference.PunchValidation> (objResult.@return);
 			}
 			return objReference;
 		}
@@ -194,7 +193,7 @@ namespace SoapApis.SoapApis
 			objResult = this.m_objService.wsdlGetTimePunches (apiKey, objgetTimePunchesRequest);
 			if (objResult != null)
 			{
-				objReference = CopyClass <WelreniaReference.GetTimePunchesResponse> (objResult);
+				objReference = CopyClass <WelreniaReference.GetTimePunchesResponse> (objResult.@return);
 			}
 			return objReference;
 		}
