@@ -5,6 +5,9 @@ using Xunit;
 
 namespace SoapApis.Tests
 {
+    // J4: workforce punches through cWelreniaSoapRequests against the stand-in. The service is
+    // rpc/encoded and answers in a part named "return"; the stand-in names it <xResult>, which the
+    // contract does not read, so each reply is checked in GetResponseXml and the result stays null.
     public class WelreniaTests : IDisposable
     {
         readonly SoapStandIn.SoapStandIn _standIn = SoapStandIn.SoapStandIn.Start(0);
@@ -15,17 +18,38 @@ namespace SoapApis.Tests
         }
 
         [Fact]
-        public void Probe()
+        public void Punches_SendTheCallersValuesAndGetTheReplies()
         {
             var api = new cWelreniaSoapRequests { Url = _standIn.Url, Timeout = 10000 };
-            var r = api.wsdlPunch("key-1", "b-7", "c-9", 2, "cc-3", "2026-12-13 10:00");
-            Console.WriteLine(_standIn.Requests.Last());
-            Console.WriteLine(api.GetResponseXml);
-            var g = api.wsdlGetTimePunches("key-1", new WelreniaReference.getTimePunchesRequest());
-            Console.WriteLine(_standIn.Requests.Last());
-            Console.WriteLine(api.GetResponseXml);
-            Assert.NotNull(r);
-            Assert.NotNull(g);
+            _standIn.Reply("wsdlPunch", "<valid>true</valid><message>punched in 41</message>");
+            _standIn.Reply("wsdlGetTimePunches", "<punches>2 punches 42</punches>");
+
+            Assert.Null(api.wsdlPunch("key-1", "badge-7", "card-9", 2, "cc-3", "2026-12-13 10:00:00"));
+            string sent = _standIn.Requests.Last();
+            Assert.Contains("wsdlPunch xmlns:q1=\"uri:FlexForce\"", sent);
+            foreach (string value in new[] { ">key-1</apiKey>", ">badge-7</badgeNumber>", ">card-9</cardNumber>", ">2</action>", ">cc-3</externalCostCentre>", ">2026-12-13 10:00:00</timestamp>" })
+                Assert.Contains(value, sent);
+            Assert.Contains("punched in 41", api.GetResponseXml);
+
+            Assert.Null(api.wsdlGetTimePunches("key-2", new WelreniaReference.getTimePunchesRequest()));
+            Assert.Contains(">key-2</apiKey>", _standIn.Requests.Last());
+            Assert.Contains("getTimePunchesRequest", _standIn.Requests.Last());
+            Assert.Contains("2 punches 42", api.GetResponseXml);
+        }
+
+        [Fact]
+        public void Errors_ReachTheCaller()
+        {
+            Assert.Equal("No Service Client", Assert.Throws<Exception>(() => new cWelreniaSoapRequests().wsdlPunch("k", "b", "c", 1, "e", "t")).Message);
+
+            var api = new cWelreniaSoapRequests { Url = _standIn.Url, Timeout = 10000 };
+            _standIn.Reply("wsdlPunch", "<Fault>badge unknown</Fault>");
+            var fault = Assert.Throws<AggregateException>(() => api.wsdlPunch("k", "b", "c", 1, "e", "t"));
+            Assert.Contains("badge unknown", fault.InnerException.Message);
+
+            _standIn.Stop();
+            var closed = Assert.Throws<AggregateException>(() => api.wsdlGetTimePunches("k", new WelreniaReference.getTimePunchesRequest()));
+            Assert.IsAssignableFrom<System.ServiceModel.CommunicationException>(closed.InnerException);
         }
     }
 }
