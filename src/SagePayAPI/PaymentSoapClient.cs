@@ -487,11 +487,6 @@ namespace SagePayAPI
         System.Threading.Tasks.Task<SagePayAPI.PaymentResponse> DeletePaymentAsync(string prMerchantId, string prClientId, string prPassword, string transactionDate, string transactionTime, string paymentReference);
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    public interface PaymentSoapChannel : SagePayAPI.PaymentSoap, System.ServiceModel.IClientChannel
-    {
-    }
-    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     public partial class PaymentSoapClient : System.ServiceModel.ClientBase<SagePayAPI.PaymentSoap>, SagePayAPI.PaymentSoap
@@ -531,11 +526,6 @@ namespace SagePayAPI
         public System.Threading.Tasks.Task<SagePayAPI.PaymentResponse> DeletePaymentAsync(string prMerchantId, string prClientId, string prPassword, string transactionDate, string transactionTime, string paymentReference)
         {
             return base.Channel.DeletePaymentAsync(prMerchantId, prClientId, prPassword, transactionDate, transactionTime, paymentReference);
-        }
-        
-        public virtual System.Threading.Tasks.Task OpenAsync()
-        {
-            return System.Threading.Tasks.Task.Factory.FromAsync(((System.ServiceModel.ICommunicationObject)(this)).BeginOpen(null, null), new System.Action<System.IAsyncResult>(((System.ServiceModel.ICommunicationObject)(this)).EndOpen));
         }
         
         private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(EndpointConfiguration endpointConfiguration)
