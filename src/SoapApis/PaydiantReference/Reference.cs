@@ -2031,7 +2031,7 @@ namespace SoapApis.PaydiantReference {
         
         private PaymentResult[] posProcessedPaymentResultsField;
         
-        private UpdateTransactionRequest.LoyaltyAccrualActivity[] posProcessedLoyaltyAccrualActivitiesField;
+        private LoyaltyAccrualActivity[] posProcessedLoyaltyAccrualActivitiesField;
         
         private string checkoutTokenField;
         
@@ -2140,7 +2140,7 @@ namespace SoapApis.PaydiantReference {
         /// and empty both produce no elements.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("posProcessedLoyaltyAccrualActivities")]
-        public UpdateTransactionRequest.LoyaltyAccrualActivity[] posProcessedLoyaltyAccrualActivities {
+        public LoyaltyAccrualActivity[] posProcessedLoyaltyAccrualActivities {
             get {
                 return this.posProcessedLoyaltyAccrualActivitiesField;
             }
@@ -2220,168 +2220,6 @@ namespace SoapApis.PaydiantReference {
             }
             set {
                 this.terminalIdField = value;
-            }
-        }
-        
-        /// <summary>
-        /// This type is nested inside UpdateTransactionRequest, so code outside must refer to it as
-        /// UpdateTransactionRequest.LoyaltyAccrualActivity. Another type with the same short name
-        /// elsewhere in the namespace does not clash with it.
-        /// </summary>
-        public class LoyaltyAccrualActivity {
-            
-            private string accrualActivityUriField;
-            
-            private string customerUriField;
-            
-            private LoyaltyAccrualActivityType loyaltyAccrualActivityTypeField;
-            
-            private string loyaltyProgramUriField;
-            
-            private string paydiantRefIdField;
-            
-            private int pointsField;
-            
-            private string refundPaydiantRefIdField;
-            
-            private double transactionAmountField;
-            
-            private System.DateTime transactionTimeField;
-            
-            private bool transactionTimeFieldSpecified;
-            
-            private int transactionWeightField;
-            
-            [System.Xml.Serialization.XmlAttributeAttribute()]
-            public string accrualActivityUri {
-                get {
-                    return this.accrualActivityUriField;
-                }
-                set {
-                    this.accrualActivityUriField = value;
-                }
-            }
-            
-            [System.Xml.Serialization.XmlAttributeAttribute()]
-            public string customerUri {
-                get {
-                    return this.customerUriField;
-                }
-                set {
-                    this.customerUriField = value;
-                }
-            }
-            
-            [System.Xml.Serialization.XmlAttributeAttribute()]
-            public LoyaltyAccrualActivityType loyaltyAccrualActivityType {
-                get {
-                    return this.loyaltyAccrualActivityTypeField;
-                }
-                set {
-                    this.loyaltyAccrualActivityTypeField = value;
-                }
-            }
-            
-            [System.Xml.Serialization.XmlAttributeAttribute()]
-            public string loyaltyProgramUri {
-                get {
-                    return this.loyaltyProgramUriField;
-                }
-                set {
-                    this.loyaltyProgramUriField = value;
-                }
-            }
-            
-            [System.Xml.Serialization.XmlAttributeAttribute()]
-            public string paydiantRefId {
-                get {
-                    return this.paydiantRefIdField;
-                }
-                set {
-                    this.paydiantRefIdField = value;
-                }
-            }
-            
-            /// <summary>
-            /// This has no Specified companion, so the attribute is always written; an unset value
-            /// goes out as 0 rather than being omitted.
-            /// </summary>
-            [System.Xml.Serialization.XmlAttributeAttribute()]
-            public int points {
-                get {
-                    return this.pointsField;
-                }
-                set {
-                    this.pointsField = value;
-                }
-            }
-            
-            [System.Xml.Serialization.XmlAttributeAttribute()]
-            public string refundPaydiantRefId {
-                get {
-                    return this.refundPaydiantRefIdField;
-                }
-                set {
-                    this.refundPaydiantRefIdField = value;
-                }
-            }
-            
-            /// <summary>
-            /// A double, so decimal amounts may not be exact. For example, 0.1 + 0.2 serializes as
-            /// 0.30000000000000004, not 0.3. Round before assigning if the receiver compares
-            /// amounts exactly.
-            /// </summary>
-            [System.Xml.Serialization.XmlAttributeAttribute()]
-            public double transactionAmount {
-                get {
-                    return this.transactionAmountField;
-                }
-                set {
-                    this.transactionAmountField = value;
-                }
-            }
-            
-            /// <summary>
-            /// Written as an XML attribute only when transactionTimeSpecified is true. On
-            /// deserialization, the flag is set to true only if the attribute was present.
-            /// </summary>
-            [System.Xml.Serialization.XmlAttributeAttribute()]
-            public System.DateTime transactionTime {
-                get {
-                    return this.transactionTimeField;
-                }
-                set {
-                    this.transactionTimeField = value;
-                }
-            }
-            
-            /// <summary>
-            /// XmlSerializer pairs this with transactionTime by the "Specified" suffix. When it is
-            /// false, the attribute is omitted entirely, so a transactionTime left at
-            /// DateTime.MinValue is never sent as if it were a real time. Set it to true together
-            /// with transactionTime.
-            /// </summary>
-            [System.Xml.Serialization.XmlIgnoreAttribute()]
-            public bool transactionTimeSpecified {
-                get {
-                    return this.transactionTimeFieldSpecified;
-                }
-                set {
-                    this.transactionTimeFieldSpecified = value;
-                }
-            }
-            
-            /// <summary>
-            /// Always written, like points, so 0 cannot be told apart from "not supplied".
-            /// </summary>
-            [System.Xml.Serialization.XmlAttributeAttribute()]
-            public int transactionWeight {
-                get {
-                    return this.transactionWeightField;
-                }
-                set {
-                    this.transactionWeightField = value;
-                }
             }
         }
     }
