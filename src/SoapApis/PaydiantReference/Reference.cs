@@ -1920,4 +1920,504 @@ namespace SoapApis.PaydiantReference {
             }
         }
     }
+    
+    /// <summary>
+    /// Every member here is an XML attribute, so the request serializes as a single element with no
+    /// child content.
+    /// </summary>
+    public class obtainCheckoutTokenRequest {
+        
+        private string merchantIdField;
+        
+        private string merchantKeyField;
+        
+        private string storeLocationIdField;
+        
+        private string terminalIdField;
+        
+        private TokenUsageType tokenUsageTypeField;
+        
+        private bool tokenUsageTypeFieldSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string merchantId {
+            get {
+                return this.merchantIdField;
+            }
+            set {
+                this.merchantIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string merchantKey {
+            get {
+                return this.merchantKeyField;
+            }
+            set {
+                this.merchantKeyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string storeLocationId {
+            get {
+                return this.storeLocationIdField;
+            }
+            set {
+                this.storeLocationIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string terminalId {
+            get {
+                return this.terminalIdField;
+            }
+            set {
+                this.terminalIdField = value;
+            }
+        }
+        
+        /// <summary>
+        /// As a value-type enum, this property can never be null. Its default is the enum's first
+        /// member, so only tokenUsageTypeSpecified tells "not chosen" apart from that member.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public TokenUsageType tokenUsageType {
+            get {
+                return this.tokenUsageTypeField;
+            }
+            set {
+                this.tokenUsageTypeField = value;
+            }
+        }
+        
+        /// <summary>
+        /// XmlSerializer pairs this flag with tokenUsageType by the "Specified" suffix. While it is
+        /// false, the tokenUsageType attribute is left out of the XML whatever its value. Set it to
+        /// true whenever tokenUsageType is assigned, or the value is never sent. XmlIgnore keeps
+        /// the flag itself off the wire.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tokenUsageTypeSpecified {
+            get {
+                return this.tokenUsageTypeFieldSpecified;
+            }
+            set {
+                this.tokenUsageTypeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Element members are written in declaration order, ahead of the attributes' placement in the
+    /// tag. If the receiving schema expects a fixed sequence, keep the element properties in this
+    /// order. The attribute properties can be reordered freely.
+    /// </summary>
+    public class UpdateTransactionRequest {
+        
+        private TransactionFlowRule[] transactionFlowRulesField;
+        
+        private Offer[] posProcessedOffersField;
+        
+        private PurchaseTicket purchaseTicketField;
+        
+        private RefundTicket refundTicketField;
+        
+        private Receipt receiptField;
+        
+        private PaymentCharge[] posRequestedPaymentsField;
+        
+        private PaymentResult[] posProcessedPaymentResultsField;
+        
+        private LoyaltyAccrualActivity[] posProcessedLoyaltyAccrualActivitiesField;
+        
+        private string checkoutTokenField;
+        
+        private string merchantIdField;
+        
+        private string merchantKeyField;
+        
+        private string merchantTransactionRefIdField;
+        
+        private string paydiantTransactionRefIdField;
+        
+        private string storeLocationIdField;
+        
+        private string terminalIdField;
+        
+        /// <summary>
+        /// XmlElement on an array makes each item its own repeated transactionFlowRules element,
+        /// with no wrapping parent element. A null array writes nothing. An empty array also writes
+        /// nothing, so the two are indistinguishable once they reach the receiver.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("transactionFlowRules")]
+        public TransactionFlowRule[] transactionFlowRules {
+            get {
+                return this.transactionFlowRulesField;
+            }
+            set {
+                this.transactionFlowRulesField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Items are repeated posProcessedOffers elements with no wrapper. Null and empty both
+        /// produce no elements.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("posProcessedOffers")]
+        public Offer[] posProcessedOffers {
+            get {
+                return this.posProcessedOffersField;
+            }
+            set {
+                this.posProcessedOffersField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Reference-typed child elements like this one are written only when non-null. A null
+        /// purchaseTicket is omitted from the message, not sent as an empty element.
+        /// </summary>
+        public PurchaseTicket purchaseTicket {
+            get {
+                return this.purchaseTicketField;
+            }
+            set {
+                this.purchaseTicketField = value;
+            }
+        }
+        
+        public RefundTicket refundTicket {
+            get {
+                return this.refundTicketField;
+            }
+            set {
+                this.refundTicketField = value;
+            }
+        }
+        
+        public Receipt receipt {
+            get {
+                return this.receiptField;
+            }
+            set {
+                this.receiptField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Items are repeated posRequestedPayments elements with no wrapper. Null and empty both
+        /// produce no elements.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("posRequestedPayments")]
+        public PaymentCharge[] posRequestedPayments {
+            get {
+                return this.posRequestedPaymentsField;
+            }
+            set {
+                this.posRequestedPaymentsField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Items are repeated posProcessedPaymentResults elements with no wrapper. Null and empty
+        /// both produce no elements.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("posProcessedPaymentResults")]
+        public PaymentResult[] posProcessedPaymentResults {
+            get {
+                return this.posProcessedPaymentResultsField;
+            }
+            set {
+                this.posProcessedPaymentResultsField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Items are repeated posProcessedLoyaltyAccrualActivities elements with no wrapper. Null
+        /// and empty both produce no elements.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("posProcessedLoyaltyAccrualActivities")]
+        public LoyaltyAccrualActivity[] posProcessedLoyaltyAccrualActivities {
+            get {
+                return this.posProcessedLoyaltyAccrualActivitiesField;
+            }
+            set {
+                this.posProcessedLoyaltyAccrualActivitiesField = value;
+            }
+        }
+        
+        /// <summary>
+        /// String attributes are omitted when null, but written as an empty attribute when set to
+        /// "". The receiver therefore sees a difference between the two.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string checkoutToken {
+            get {
+                return this.checkoutTokenField;
+            }
+            set {
+                this.checkoutTokenField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string merchantId {
+            get {
+                return this.merchantIdField;
+            }
+            set {
+                this.merchantIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string merchantKey {
+            get {
+                return this.merchantKeyField;
+            }
+            set {
+                this.merchantKeyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string merchantTransactionRefId {
+            get {
+                return this.merchantTransactionRefIdField;
+            }
+            set {
+                this.merchantTransactionRefIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string paydiantTransactionRefId {
+            get {
+                return this.paydiantTransactionRefIdField;
+            }
+            set {
+                this.paydiantTransactionRefIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string storeLocationId {
+            get {
+                return this.storeLocationIdField;
+            }
+            set {
+                this.storeLocationIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string terminalId {
+            get {
+                return this.terminalIdField;
+            }
+            set {
+                this.terminalIdField = value;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Elements dataElementTypes and merchantTransactionData are written before any child content.
+    /// The string members become attributes on the request element itself.
+    /// </summary>
+    public class RetrieveTransactionMetadataRequest {
+        
+        private DataElementType[] dataElementTypesField;
+        
+        private MerchantTransactionData merchantTransactionDataField;
+        
+        private string checkoutTokenField;
+        
+        private string merchantIdField;
+        
+        private string merchantKeyField;
+        
+        private string paydiantTransactionRefIdField;
+        
+        private string storeLocationIdField;
+        
+        private string terminalIdField;
+        
+        /// <summary>
+        /// Items are repeated dataElementTypes elements with no wrapper. Null and empty both
+        /// produce no elements.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("dataElementTypes")]
+        public DataElementType[] dataElementTypes {
+            get {
+                return this.dataElementTypesField;
+            }
+            set {
+                this.dataElementTypesField = value;
+            }
+        }
+        
+        public MerchantTransactionData merchantTransactionData {
+            get {
+                return this.merchantTransactionDataField;
+            }
+            set {
+                this.merchantTransactionDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string checkoutToken {
+            get {
+                return this.checkoutTokenField;
+            }
+            set {
+                this.checkoutTokenField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string merchantId {
+            get {
+                return this.merchantIdField;
+            }
+            set {
+                this.merchantIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string merchantKey {
+            get {
+                return this.merchantKeyField;
+            }
+            set {
+                this.merchantKeyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string paydiantTransactionRefId {
+            get {
+                return this.paydiantTransactionRefIdField;
+            }
+            set {
+                this.paydiantTransactionRefIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string storeLocationId {
+            get {
+                return this.storeLocationIdField;
+            }
+            set {
+                this.storeLocationIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string terminalId {
+            get {
+                return this.terminalIdField;
+            }
+            set {
+                this.terminalIdField = value;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Only attributes, like obtainCheckoutTokenRequest. Null strings are dropped from the tag, so
+    /// a request can carry either reference id alone.
+    /// </summary>
+    public class cancelTransactionRequest {
+        
+        private string checkoutTokenField;
+        
+        private string merchantIdField;
+        
+        private string merchantKeyField;
+        
+        private string merchantTransactionRefIdField;
+        
+        private string storeLocationIdField;
+        
+        private string terminalIdField;
+        
+        private string paydiantTransactionRefIdField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string checkoutToken {
+            get {
+                return this.checkoutTokenField;
+            }
+            set {
+                this.checkoutTokenField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string merchantId {
+            get {
+                return this.merchantIdField;
+            }
+            set {
+                this.merchantIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string merchantKey {
+            get {
+                return this.merchantKeyField;
+            }
+            set {
+                this.merchantKeyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string merchantTransactionRefId {
+            get {
+                return this.merchantTransactionRefIdField;
+            }
+            set {
+                this.merchantTransactionRefIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string storeLocationId {
+            get {
+                return this.storeLocationIdField;
+            }
+            set {
+                this.storeLocationIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string terminalId {
+            get {
+                return this.terminalIdField;
+            }
+            set {
+                this.terminalIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string paydiantTransactionRefId {
+            get {
+                return this.paydiantTransactionRefIdField;
+            }
+            set {
+                this.paydiantTransactionRefIdField = value;
+            }
+        }
+    }
 }
