@@ -19,9 +19,10 @@ namespace SoapStandIn
     /// in namespace N it answers, in the request's SOAP version, &lt;XResponse xmlns="N"&gt;&lt;XResult&gt;...
     /// &lt;/XResult&gt;&lt;/XResponse&gt;. The result holds the reply set for X; else, where the request has
     /// exactly one parameter, that parameter's content; else the request's own parameter elements.
-    /// A reply that holds its own XResult element is the whole of XResponse, so that out and ref
-    /// parameters can stand beside the result. A reply whose root is a Fault is sent as a SOAP
-    /// fault with status 500. A licence check is
+    /// A reply whose one root element is named like a response (XResponse, or the response of a bare
+    /// message) is the whole of the body, so that out parameters can stand beside the result and
+    /// bare and RPC messages can be answered. A reply whose root is a Fault is sent as a SOAP fault
+    /// with status 500. A licence check is
     /// always refused. A payment's status answers not paid unless a test's own Reply sets it.
     /// </summary>
     public class SoapStandIn
@@ -114,21 +115,21 @@ namespace SoapStandIn
                     reply = "<Fault>licence refused</Fault>";
                 else if (reply == null && IsPaymentStatus(operation))
                     reply = operation.StartsWith("BulkCloud") ? "<RecordCount>0</RecordCount>"
-                        : operation.StartsWith("RetrieveTransactionMetadata") ? "<currentTransactionStatus>PENDING</currentTransactionStatus>"
+                        : operation == "RetrieveTransactionMetadataRequest" ? "<RetrieveTransactionMetadataResponse><currentTransactionStatus>PENDING</currentTransactionStatus></RetrieveTransactionMetadataResponse>"
                         : "<Message>NotPaid</Message>";
 
                 XNamespace ns = call.Name.Namespace;
                 XElement content = reply != null
                     ? XElement.Parse("<r xmlns=\"" + ns.NamespaceName + "\">" + reply + "</r>")
                     : call;
-                XElement fault = content.Elements().FirstOrDefault(e => e.Name.LocalName == "Fault");
-                if (reply != null && fault != null)
+                XElement whole = reply != null && content.Elements().Count() == 1 ? content.Elements().First() : null;
+                if (whole != null && whole.Name.LocalName == "Fault")
                 {
                     status = 500;
-                    answer = Fault(envelopeNs, FaultText(fault));
+                    answer = Fault(envelopeNs, FaultText(whole));
                 }
-                else if (reply != null && content.Element(ns + (operation + "Result")) != null)
-                    answer = new XElement(ns + (operation + "Response"), content.Nodes());
+                else if (whole != null && whole.Name.LocalName.EndsWith("Response"))
+                    answer = whole;
                 else
                 {
                     object result = content.Nodes();

@@ -32,7 +32,7 @@ namespace SoapApis.Tests
         {
             var api = Api();
             string session = "none";
-            _standIn.Reply("LogIn", "<LogInResult><ExceptionCode>0</ExceptionCode><ExceptionDescription>welcome</ExceptionDescription></LogInResult><SessionID>SESS-42</SessionID>");
+            _standIn.Reply("LogIn", "<LogInResponse><LogInResult><ExceptionCode>0</ExceptionCode><ExceptionDescription>welcome</ExceptionDescription></LogInResult><SessionID>SESS-42</SessionID></LogInResponse>");
             var login = api.LogIn("SITE1", 7, "OP9", "secret", ref session);
             Assert.Contains("<SiteID>SITE1</SiteID><InterfaceID>7</InterfaceID><OperatorCode>OP9</OperatorCode><Password>secret</Password><SessionID>none</SessionID>", Sent());
             Assert.Equal("welcome", login.ExceptionDescription);
@@ -81,10 +81,10 @@ namespace SoapApis.Tests
         public void B3_RoomFolio()
         {
             var api = Api();
-            _standIn.Reply("pmsbkg_RoomFolioItemsAndBalance", "<pmsbkg_RoomFolioItemsAndBalanceResult>" + Ok + "</pmsbkg_RoomFolioItemsAndBalanceResult><RoomFolioItemsAndBalance><Items>"
+            _standIn.Reply("pmsbkg_RoomFolioItemsAndBalance", "<pmsbkg_RoomFolioItemsAndBalanceResponse><pmsbkg_RoomFolioItemsAndBalanceResult>" + Ok + "</pmsbkg_RoomFolioItemsAndBalanceResult><RoomFolioItemsAndBalance><Items>"
                 + "<cpmsbkg_RoomFolioItemsAndBalance_Item><iTransID>501</iTransID><strDescription>Dinner</strDescription><cGrossTotal>42.5</cGrossTotal></cpmsbkg_RoomFolioItemsAndBalance_Item>"
                 + "<cpmsbkg_RoomFolioItemsAndBalance_Item><iTransID>502</iTransID><strDescription>Wine</strDescription></cpmsbkg_RoomFolioItemsAndBalance_Item>"
-                + "</Items><Balance>99.25</Balance></RoomFolioItemsAndBalance>");
+                + "</Items><Balance>99.25</Balance></RoomFolioItemsAndBalance></pmsbkg_RoomFolioItemsAndBalanceResponse>");
             cpmsbkg_RoomFolioItemsAndBalance folio = null;
             var result = api.pmsbkg_RoomFolioItemsAndBalance("S1", "R101", 2, 1, ref folio, "BK1/1");
             Assert.Contains("<SessionID>S1</SessionID><RoomID>R101</RoomID><FolioID>2</FolioID><ItemFormat>1</ItemFormat>", Sent());
@@ -95,9 +95,9 @@ namespace SoapApis.Tests
             Assert.Equal("Dinner", folio.Items[0].strDescription);
             Assert.Equal(42.5m, folio.Items[0].cGrossTotal);
 
-            _standIn.Reply("pmsbkg_GetRoomFolioInfoV2", "<pmsbkg_GetRoomFolioInfoV2Result>" + Ok + "</pmsbkg_GetRoomFolioInfoV2Result><RoomFolioInfoItem><InterfaceID>4</InterfaceID><CurrentRoomID>R202</CurrentRoomID>"
+            _standIn.Reply("pmsbkg_GetRoomFolioInfoV2", "<pmsbkg_GetRoomFolioInfoV2Response><pmsbkg_GetRoomFolioInfoV2Result>" + Ok + "</pmsbkg_GetRoomFolioInfoV2Result><RoomFolioInfoItem><InterfaceID>4</InterfaceID><CurrentRoomID>R202</CurrentRoomID>"
                 + "<RoomFolioItems><cpmsbkg_RoomFolioInfoV2FolioItem><Surname>Jones</Surname></cpmsbkg_RoomFolioInfoV2FolioItem><cpmsbkg_RoomFolioInfoV2FolioItem><Surname>Brown</Surname></cpmsbkg_RoomFolioInfoV2FolioItem></RoomFolioItems>"
-                + "</RoomFolioInfoItem>");
+                + "</RoomFolioInfoItem></pmsbkg_GetRoomFolioInfoV2Response>");
             cpmsbkg_RoomFolioInfoV2Item info = null;
             result = api.pmsbkg_GetRoomFolioInfoV2("S1", epmsbkg_RoomFolioInfoReq_RetrievalMethod.BookRef, "BK7", ref info);
             Assert.Contains("<RetrievalMethod>BookRef</RetrievalMethod><RetrievalParameter>BK7</RetrievalParameter>", Sent());
@@ -111,10 +111,10 @@ namespace SoapApis.Tests
         public void B4_BookingSearch()
         {
             var api = Api();
-            _standIn.Reply("pmsbkg_BookingSearch", "<pmsbkg_BookingSearchResult>" + Ok + "</pmsbkg_BookingSearchResult><SearchResults><Reservations>"
+            _standIn.Reply("pmsbkg_BookingSearch", "<pmsbkg_BookingSearchResponse><pmsbkg_BookingSearchResult>" + Ok + "</pmsbkg_BookingSearchResult><SearchResults><Reservations>"
                 + "<Reservation><RoomId>R1</RoomId><BookRef>BK100</BookRef><MarketSegment>LEISURE</MarketSegment></Reservation>"
                 + "<Reservation><RoomId>R2</RoomId><BookRef>BK200</BookRef><TotalCostGross>310.5</TotalCostGross></Reservation>"
-                + "</Reservations></SearchResults>");
+                + "</Reservations></SearchResults></pmsbkg_BookingSearchResponse>");
             var filters = new ReservationBookingSearchFilters { Surname = "Smith", RoomID = "R1", Limit = 5,
                 BookingStatus = new[] { BookingSearchBookingStatus.A, BookingSearchBookingStatus.C } };
             ReservationBookingSearchResults results = null;
@@ -157,10 +157,10 @@ namespace SoapApis.Tests
         public void B6_ConfigurationLists()
         {
             var api = Api();
-            _standIn.Reply("pmscfg_AnalList", "<pmscfg_AnalListResult>" + Ok + "</pmscfg_AnalListResult><AnalysisCodeList><AnalCodes>"
+            _standIn.Reply("pmscfg_AnalList", "<pmscfg_AnalListResponse><pmscfg_AnalListResult>" + Ok + "</pmscfg_AnalListResult><AnalysisCodeList><AnalCodes>"
                 + "<cpmscfg_AnalList_AnalItem><AnalCode>FOOD</AnalCode><Description>Food</Description><TaxRule>V20</TaxRule></cpmscfg_AnalList_AnalItem>"
                 + "<cpmscfg_AnalList_AnalItem><AnalCode>BEV</AnalCode><Description>Drinks</Description></cpmscfg_AnalList_AnalItem>"
-                + "</AnalCodes></AnalysisCodeList>");
+                + "</AnalCodes></AnalysisCodeList></pmscfg_AnalListResponse>");
             cpmscfg_AnalList anal = null;
             var result = api.pmscfg_AnalList("S1", ref anal);
             Assert.Contains("<pmscfg_AnalList xmlns=\"http://tempuri.org/RLXSOAP19/RLXSOAP19\"><SessionID>S1</SessionID>", Sent());
@@ -168,10 +168,10 @@ namespace SoapApis.Tests
             Assert.Equal(new[] { "FOOD", "BEV" }, anal.AnalCodes.Select(a => a.AnalCode));
             Assert.Equal("V20", anal.AnalCodes[0].TaxRule);
 
-            _standIn.Reply("pmscfg_PayTypeList", "<pmscfg_PayTypeListResult><ExceptionCode>5</ExceptionCode><ExceptionDescription>listed</ExceptionDescription></pmscfg_PayTypeListResult><PayTypeList><PayCodes>"
+            _standIn.Reply("pmscfg_PayTypeList", "<pmscfg_PayTypeListResponse><pmscfg_PayTypeListResult><ExceptionCode>5</ExceptionCode><ExceptionDescription>listed</ExceptionDescription></pmscfg_PayTypeListResult><PayTypeList><PayCodes>"
                 + "<cpmscfg_PayTypeList_PayTypeItem><PayCode>CASH</PayCode><Description>Cash</Description></cpmscfg_PayTypeList_PayTypeItem>"
                 + "<cpmscfg_PayTypeList_PayTypeItem><PayCode>AMEX</PayCode><CreditCardType>AX</CreditCardType></cpmscfg_PayTypeList_PayTypeItem>"
-                + "</PayCodes></PayTypeList>");
+                + "</PayCodes></PayTypeList></pmscfg_PayTypeListResponse>");
             cpmscfg_PayTypeList payTypes = null;
             result = api.pmscfg_PayTypeList("S2", ref payTypes);
             Assert.Contains("<SessionID>S2</SessionID>", Sent());

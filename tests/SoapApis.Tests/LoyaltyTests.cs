@@ -29,10 +29,15 @@ namespace SoapApis.Tests
         // elements unprefixed so that the stand-in puts them in the operation's namespace.
         void Reply(string operation, object result)
         {
+            _standIn.Reply(operation, Members(result));
+        }
+
+        static string Members(object result)
+        {
             var stream = new MemoryStream();
             new DataContractSerializer(result.GetType()).WriteObject(stream, result);
             stream.Position = 0;
-            _standIn.Reply(operation, string.Concat(XElement.Load(stream).Elements().Select(Unprefixed)));
+            return string.Concat(XElement.Load(stream).Elements().Select(Unprefixed));
         }
 
         static XElement Unprefixed(XElement e)
@@ -333,14 +338,14 @@ namespace SoapApis.Tests
         public void E9_GiftProcessor()
         {
             var api = Api();
-            // The stand-in answers with the result alone, so the reply carries no bNoReply: the
-            // caller's true comes back as the reply's false.
-            Reply("GivexProc", new cGivexProcResult { m_szGotData = "OK 100", m_dDuration = 0.5, m_bFailOver = true });
-            bool noReply = true;
+            // bNoReply is a ref parameter: the reply hands it back beside the result.
+            _standIn.Reply("GivexProc", "<GivexProcResponse><GivexProcResult>" + Members(new cGivexProcResult { m_szGotData = "OK 100", m_dDuration = 0.5, m_bFailOver = true })
+                + "</GivexProcResult><bNoReply>true</bNoReply></GivexProcResponse>");
+            bool noReply = false;
             var proc = api.GivexProc("COMP", "LOC9", 4, "BAL 6001", ref noReply, "user", "pw", "gw1.example", "gw2.example", 50, 51, 30);
-            Sent("szCompanyCode", "COMP", "szLocation", "LOC9", "iTerminalNo", 4, "szSendData", "BAL 6001", "bNoReply", "true", "szUserID", "user", "szPassword", "pw",
+            Sent("szCompanyCode", "COMP", "szLocation", "LOC9", "iTerminalNo", 4, "szSendData", "BAL 6001", "bNoReply", "false", "szUserID", "user", "szPassword", "pw",
                 "szURL1", "gw1.example", "szURL2", "gw2.example", "iPort1", 50, "iPort2", 51, "iTimeOut", 30);
-            Assert.False(noReply);
+            Assert.True(noReply);
             Assert.Equal("OK 100", proc.m_szGotData);
             Assert.True(proc.m_bFailOver);
 

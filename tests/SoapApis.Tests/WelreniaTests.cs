@@ -6,8 +6,8 @@ using Xunit;
 namespace SoapApis.Tests
 {
     // J4: workforce punches through cWelreniaSoapRequests against the stand-in. The service is
-    // rpc/encoded and answers in a part named "return"; the stand-in names it <xResult>, which the
-    // contract does not read, so each reply is checked in GetResponseXml and the result stays null.
+    // rpc/encoded and answers in an unqualified part named "return", so each reply is a whole
+    // <xResponse>. No file names a member of its records, so they come back empty.
     public class WelreniaTests : IDisposable
     {
         readonly SoapStandIn.SoapStandIn _standIn = SoapStandIn.SoapStandIn.Start(0);
@@ -21,17 +21,17 @@ namespace SoapApis.Tests
         public void Punches_SendTheCallersValuesAndGetTheReplies()
         {
             var api = new cWelreniaSoapRequests { Url = _standIn.Url, Timeout = 10000 };
-            _standIn.Reply("wsdlPunch", "<valid>true</valid><message>punched in 41</message>");
-            _standIn.Reply("wsdlGetTimePunches", "<punches>2 punches 42</punches>");
+            _standIn.Reply("wsdlPunch", "<wsdlPunchResponse><return xmlns=\"\"><message>punched in 41</message></return></wsdlPunchResponse>");
+            _standIn.Reply("wsdlGetTimePunches", "<wsdlGetTimePunchesResponse><return xmlns=\"\"><punches>2 punches 42</punches></return></wsdlGetTimePunchesResponse>");
 
-            Assert.Null(api.wsdlPunch("key-1", "badge-7", "card-9", 2, "cc-3", "2026-12-13 10:00:00"));
+            Assert.NotNull(api.wsdlPunch("key-1", "badge-7", "card-9", 2, "cc-3", "2026-12-13 10:00:00"));
             string sent = _standIn.Requests.Last();
             Assert.Contains("wsdlPunch xmlns:q1=\"uri:FlexForce\"", sent);
             foreach (string value in new[] { ">key-1</apiKey>", ">badge-7</badgeNumber>", ">card-9</cardNumber>", ">2</action>", ">cc-3</externalCostCentre>", ">2026-12-13 10:00:00</timestamp>" })
                 Assert.Contains(value, sent);
             Assert.Contains("punched in 41", api.GetResponseXml);
 
-            Assert.Null(api.wsdlGetTimePunches("key-2", new WelreniaReference.getTimePunchesRequest()));
+            Assert.NotNull(api.wsdlGetTimePunches("key-2", new WelreniaReference.getTimePunchesRequest()));
             Assert.Contains(">key-2</apiKey>", _standIn.Requests.Last());
             Assert.Contains("getTimePunchesRequest", _standIn.Requests.Last());
             Assert.Contains("2 punches 42", api.GetResponseXml);
