@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.Serialization;
-using System.Xml.Linq;
 using SoapApis.EposDataImport;
 using SoapApis.SoapApis;
 using Xunit;
@@ -37,15 +35,7 @@ namespace SoapApis.Tests
         // no namespace of their own, so they are read in the operation's namespace.
         void Reply(string operation, object result)
         {
-            var xml = new System.IO.StringWriter();
-            using (var writer = System.Xml.XmlWriter.Create(xml))
-                new DataContractSerializer(result.GetType()).WriteObject(writer, result);
-            _standIn.Reply(operation, string.Concat(XElement.Parse(xml.ToString()).Elements().Select(Plain)));
-        }
-
-        static XElement Plain(XElement e)
-        {
-            return new XElement(e.Name.LocalName, e.Attributes().Where(a => a.Name.LocalName == "nil"), e.HasElements ? e.Elements().Select(Plain) : (object)e.Value);
+            _standIn.Reply(operation, Replies.Of(result));
         }
 
         static W.cStockTaker_GetStockDataResult Stock()

@@ -1,9 +1,6 @@
 using System;
 using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Runtime.Serialization;
-using System.Xml.Linq;
 using PosLinkLoyaltyWebService;
 using SoapApis.SoapApis;
 using Xunit;
@@ -25,25 +22,9 @@ namespace SoapApis.Tests
             return new cPosLinkLoyaltySoapRequests { Url = _standIn.Url, Timeout = 10000 };
         }
 
-        // Sets the reply of an operation to the service's own XML form of a result object, its
-        // elements unprefixed so that the stand-in puts them in the operation's namespace.
         void Reply(string operation, object result)
         {
-            _standIn.Reply(operation, Members(result));
-        }
-
-        static string Members(object result)
-        {
-            var stream = new MemoryStream();
-            new DataContractSerializer(result.GetType()).WriteObject(stream, result);
-            stream.Position = 0;
-            return string.Concat(XElement.Load(stream).Elements().Select(Unprefixed));
-        }
-
-        static XElement Unprefixed(XElement e)
-        {
-            return new XElement(e.Name.LocalName, e.Attributes().Where(a => !a.IsNamespaceDeclaration),
-                e.Nodes().Select(n => n is XElement c ? Unprefixed(c) : n));
+            _standIn.Reply(operation, Replies.Of(result));
         }
 
         // Asserts that the last request holds each element with its value.
@@ -339,7 +320,7 @@ namespace SoapApis.Tests
         {
             var api = Api();
             // bNoReply is a ref parameter: the reply hands it back beside the result.
-            _standIn.Reply("GivexProc", "<GivexProcResponse><GivexProcResult>" + Members(new cGivexProcResult { m_szGotData = "OK 100", m_dDuration = 0.5, m_bFailOver = true })
+            _standIn.Reply("GivexProc", "<GivexProcResponse><GivexProcResult>" + Replies.Of(new cGivexProcResult { m_szGotData = "OK 100", m_dDuration = 0.5, m_bFailOver = true })
                 + "</GivexProcResult><bNoReply>true</bNoReply></GivexProcResponse>");
             bool noReply = false;
             var proc = api.GivexProc("COMP", "LOC9", 4, "BAL 6001", ref noReply, "user", "pw", "gw1.example", "gw2.example", 50, 51, 30);

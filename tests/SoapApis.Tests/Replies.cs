@@ -12,15 +12,15 @@ namespace SoapApis.Tests
     // writes it: the members of the object, with every element in the operation's namespace.
     static class Replies
     {
-        public static string Of<T>(T value, bool xmlSerializer = false)
+        public static string Of(object value, bool xmlSerializer = false)
         {
             var xml = new StringBuilder();
             using (var writer = XmlWriter.Create(xml))
             {
                 if (xmlSerializer)
-                    new XmlSerializer(typeof(T)).Serialize(writer, value);
+                    new XmlSerializer(value.GetType()).Serialize(writer, value);
                 else
-                    new DataContractSerializer(typeof(T)).WriteObject(writer, value);
+                    new DataContractSerializer(value.GetType()).WriteObject(writer, value);
             }
             var root = XElement.Parse(xml.ToString());
             foreach (var element in root.DescendantsAndSelf())
