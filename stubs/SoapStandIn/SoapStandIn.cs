@@ -113,10 +113,8 @@ namespace SoapStandIn
                 lock (_replies) _replies.TryGetValue(operation, out reply);
                 if (IsLicenceCheck(operation))
                     reply = "<Fault>licence refused</Fault>";
-                else if (reply == null && IsPaymentStatus(operation))
-                    reply = operation.StartsWith("BulkCloud") ? "<RecordCount>0</RecordCount>"
-                        : operation == "RetrieveTransactionMetadataRequest" ? "<RetrieveTransactionMetadataResponse><currentTransactionStatus>PENDING</currentTransactionStatus></RetrieveTransactionMetadataResponse>"
-                        : "<Message>NotPaid</Message>";
+                else if (reply == null)
+                    reply = NotPaid(operation);
 
                 XNamespace ns = call.Name.Namespace;
                 XElement content = reply != null
@@ -166,11 +164,18 @@ namespace SoapStandIn
                 || operation.IndexOf("License", StringComparison.OrdinalIgnoreCase) >= 0;
         }
 
-        static bool IsPaymentStatus(string operation)
+        /// <summary>
+        /// A payment status's answer of not paid, in the terms of its own result; null for any other
+        /// operation.
+        /// </summary>
+        static string NotPaid(string operation)
         {
-            return operation.IndexOf("PaymentStatus", StringComparison.OrdinalIgnoreCase) >= 0
-                || operation.IndexOf("PaymentsStatus", StringComparison.OrdinalIgnoreCase) >= 0
-                || operation.StartsWith("RetrieveTransactionMetadata");
+            if (operation == "RetrieveTransactionMetadataRequest")
+                return "<RetrieveTransactionMetadataResponse><currentTransactionStatus>PENDING</currentTransactionStatus></RetrieveTransactionMetadataResponse>";
+            if (operation.IndexOf("PaymentStatus", StringComparison.OrdinalIgnoreCase) < 0
+                && operation.IndexOf("PaymentsStatus", StringComparison.OrdinalIgnoreCase) < 0)
+                return null;
+            return operation.StartsWith("BulkCloud") ? "<RecordCount>0</RecordCount>" : "<Message>NotPaid</Message>";
         }
 
         static string FaultText(XElement fault)
