@@ -69,10 +69,8 @@ namespace SoapApis.SoapApis
                 {
                     var state = this._soapClient.State;
 
-                    // Timeout is in milliseconds, and integer division drops the part below a
-                    // second. For example, 2500 gives 2 seconds, while anything under 1000 gives a
-                    // zero-length span.
-                    _timeoutSpan = new TimeSpan(0, 0, 0, this._timeout / 1000);
+                    // Timeout is in milliseconds and is converted to a span of the same length.
+                    _timeoutSpan = TimeSpan.FromMilliseconds(this._timeout);
                     this._soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;                    
                     this._soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
                 }
@@ -100,14 +98,21 @@ namespace SoapApis.SoapApis
         }
 
         /// <summary>
-        /// Close is used rather than Abort, so if the channel is faulted this can throw. In that
-        /// case _soapClient stays set, and CreateClient never reaches the new client.
+        /// A faulted channel is aborted rather than closed, so _soapClient is cleared and
+        /// CreateClient can reach the new client.
         /// </summary>
         public void Dispose()
         {
             if (this._soapClient != null)
             {
-                this._soapClient.Close();
+                if (this._soapClient.State == CommunicationState.Faulted)
+                {
+                    this._soapClient.Abort();
+                }
+                else
+                {
+                    this._soapClient.Close();
+                }
                 this._soapClient = null;
             }
         }
