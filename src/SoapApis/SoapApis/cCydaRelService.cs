@@ -60,7 +60,8 @@ namespace SoapApis.SoapApis
             if (_soapClient != null)
             {
                 // The client is nulled after closing, so a repeated Dispose does nothing.
-                _soapClient.Close();
+                try { _soapClient.Close(); }
+                catch (Exception) { _soapClient.Abort(); }
                 _soapClient = null;
             }
         }
@@ -75,7 +76,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.CheckRoomOccupantResult;
@@ -97,7 +98,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.AddRoomChargeResult;
