@@ -77,7 +77,7 @@ namespace EPOSDataImportWebService
         System.Threading.Tasks.Task<EPOSDataImportWebService.StockTaker_GetOrdersResponse> StockTaker_GetOrdersAsync(EPOSDataImportWebService.StockTaker_GetOrdersRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://server1.jalnodex.co.uk/StockTaker_GetOrder", ReplyAction="*")]
-        System.Threading.Tasks.Task<EPOSDataImportWebService.StockTaker_GetOrderResponse> StockTaker_GepelneNexsync(EPOSDataImportWebService.StockTaker_GetOrderRequest request);
+        System.Threading.Tasks.Task<EPOSDataImportWebService.StockTaker_GetOrderResponse> StockTaker_GetOrderAsync(EPOSDataImportWebService.StockTaker_GetOrderRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://server1.jalnodex.co.uk/StockTaker_GetSuppliers", ReplyAction="*")]
         System.Threading.Tasks.Task<EPOSDataImportWebService.StockTaker_GetSuppliersResponse> StockTaker_GetSuppliersAsync(EPOSDataImportWebService.StockTaker_GetSuppliersRequest request);

@@ -444,11 +444,11 @@ namespace EPOSDataImportWebService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<StockTaker_GetOrderResponse> EPOSDataImportSoap.StockTaker_GepelneNexsync(StockTaker_GetOrderRequest request) {
-            return base.Channel.StockTaker_GepelneNexsync(request);
+        System.Threading.Tasks.Task<StockTaker_GetOrderResponse> EPOSDataImportSoap.StockTaker_GetOrderAsync(StockTaker_GetOrderRequest request) {
+            return base.Channel.StockTaker_GetOrderAsync(request);
         }
         
-        public System.Threading.Tasks.Task<StockTaker_GetOrderResponse> StockTaker_GepelneNexsync(string szTokenID, string szType, string szLocation, string szSupplier, string szNoteNumber) {
+        public System.Threading.Tasks.Task<StockTaker_GetOrderResponse> StockTaker_GetOrderAsync(string szTokenID, string szType, string szLocation, string szSupplier, string szNoteNumber) {
             StockTaker_GetOrderRequest inValue = new StockTaker_GetOrderRequest();
             inValue.Body = new StockTaker_GetOrderRequestBody();
             inValue.Body.szTokenID = szTokenID;
@@ -456,7 +456,7 @@ namespace EPOSDataImportWebService {
             inValue.Body.szLocation = szLocation;
             inValue.Body.szSupplier = szSupplier;
             inValue.Body.szNoteNumber = szNoteNumber;
-            return ((EPOSDataImportSoap)(this)).StockTaker_GepelneNexsync(inValue);
+            return ((EPOSDataImportSoap)(this)).StockTaker_GetOrderAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

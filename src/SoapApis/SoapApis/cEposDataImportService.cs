@@ -453,7 +453,7 @@ namespace SoapApis.SoapApis
         {
             if (_soapClient != null)
             {
-                var task = _soapClient.StockTaker_GepelneNexsync(szTokenID, szType, szLocation, szSupplier, szNoteNumber);
+                var task = _soapClient.StockTaker_GetOrderAsync(szTokenID, szType, szLocation, szSupplier, szNoteNumber);
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
@@ -1337,11 +1337,22 @@ namespace SoapApis.SoapApis
         {
             if (_soapClient != null)
             {
-                // Close shuts the channel down in an orderly way instead of aborting it.
-                _soapClient.Close();
-                // The field is cleared so that a second Dispose does nothing, and so that later
-                // calls throw "No Service Client" until Url is set again.
-                _soapClient = null;
+                // Close shuts the channel down in an orderly way. A channel that cannot close is
+                // aborted instead.
+                try
+                {
+                    _soapClient.Close();
+                }
+                catch (Exception)
+                {
+                    _soapClient.Abort();
+                }
+                finally
+                {
+                    // The field is cleared so that a second Dispose does nothing, and so that later
+                    // calls throw "No Service Client" until Url is set again.
+                    _soapClient = null;
+                }
             }
         }
 
