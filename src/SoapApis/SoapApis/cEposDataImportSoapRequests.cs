@@ -409,7 +409,7 @@ namespace SoapApis.SoapApis
         /// <summary>
         /// Lists pre-paid bookings for a till and business date. objResult must not be null,
         /// because its fields are read before the call. The status the service writes back through
-        /// ref objRes stays in the local copy and does not reach the caller's objResult. Returns
+        /// ref objRes is copied back to the caller's objResult. Returns
         /// null when nothing usable came back, including a list that held only null entries.
         /// </summary>
         public EposDataImport.cPreSalesHeader?[] ListPreSales(string? szCompanyCode, string? szLocation, long lTillNo, DateTime dtBusDate, EposDataImport.cPreSalesBookingResult objResult, bool bNonCompleteOnly, string? szFilterRef, string? szUserName, string? szPassword)
@@ -419,6 +419,12 @@ namespace SoapApis.SoapApis
             // in. The caller's object is not handed to the proxy.
             EPOSDataImportWebService.cPreSalesBookingResult objRes = Copy_cPreSalesBookingResult(objResult);
             EPOSDataImportWebService.cPreSalesHeader?[]? arrRes = m_objService.ListPreSales(szCompanyCode, szLocation, lTillNo, dtBusDate, ref objRes, bNonCompleteOnly, szFilterRef, szUserName, szPassword);
+            if (objRes != null)
+            {
+                objResult.m_eErrorCode = (EposDataImport.eNumErrorStatus)objRes.m_eErrorCode;
+                objResult.m_szError = objRes.m_szError;
+                objResult.m_iDetailsAdded = objRes.m_iDetailsAdded;
+            }
             if (arrRes != null)
             {
                 int iCnt = 0;
@@ -1196,8 +1202,8 @@ namespace SoapApis.SoapApis
 
         /// <summary>
         /// Logs a stock taker device on and returns a session token for the token-based calls.
-        /// m_arrAllowedLocations is converted without a null check, so the service must always send
-        /// it. Transfer locations, by contrast, are optional and copied with null entries removed.
+        /// m_arrAllowedLocations is copied only when present and otherwise stays null. Transfer
+        /// locations are optional too, and copied with null entries removed.
         /// </summary>
         public EposDataImport.cStockTakerLogonResult? StockTaker_Logon(string? szCompanyCode, string? szLocation, long lDeviceID, EposDataImport.eApplicationType eAppType, string? szVersion, string? szIP, string? szTillDesc)
         {
@@ -1209,8 +1215,11 @@ namespace SoapApis.SoapApis
                 objRes = new EposDataImport.cStockTakerLogonResult();
                 objRes.m_eErrorCode = (EposDataImport.eNumStockTakerErrorCodes)objRet.m_eErrorCode;
                 objRes.m_szToken = objRet.m_szToken;
-                // No null guard before ToArray. A missing list throws ArgumentNullException.
-                objRes.m_arrAllowedLocations = objRet.m_arrAllowedLocations.ToArray();
+                // A missing list leaves m_arrAllowedLocations null.
+                if (objRet.m_arrAllowedLocations != null)
+                {
+                    objRes.m_arrAllowedLocations = objRet.m_arrAllowedLocations.ToArray();
+                }
                 objRes.m_bAllowedAllLocations = objRet.m_bAllowedAllLocations;
                 objRes.m_szError = objRet.m_szError;
                 //Copy transfer locations
@@ -2233,8 +2242,8 @@ namespace SoapApis.SoapApis
         }
 
         /// <summary>
-        /// Lists installed fonts. Both lists are converted without null guards, so the service must
-        /// always send them; a missing list throws ArgumentNullException.
+        /// Lists installed fonts. Each list is copied only when present, so a list missing from the
+        /// reply stays null.
         /// </summary>
         public EposDataImport.cGetInstalledFontsResult? GetInstalledFonts(string? szKey, string? szCompanyCode, string? szLocationCode, int iTerminalNo)
         {
@@ -2245,9 +2254,15 @@ namespace SoapApis.SoapApis
                 objRes = new EposDataImport.cGetInstalledFontsResult();
                 objRes.m_bError = objRet.m_bError;
                 objRes.m_szError = objRet.m_szError;
-                // No null check before ToArray on either font list.
-                objRes.m_arrFontFiles = objRet.m_arrFontFiles.ToArray();
-                objRes.m_arrFonts = objRet.m_arrFonts.ToArray();
+                // Each font list is copied only when present.
+                if (objRet.m_arrFontFiles != null)
+                {
+                    objRes.m_arrFontFiles = objRet.m_arrFontFiles.ToArray();
+                }
+                if (objRet.m_arrFonts != null)
+                {
+                    objRes.m_arrFonts = objRet.m_arrFonts.ToArray();
+                }
             }
             return objRes;
         }
@@ -2367,7 +2382,7 @@ namespace SoapApis.SoapApis
         }
         /// <summary>
         /// Gets a booking's lines. With bFinalize set, the service is asked to finalise it.
-        /// objResult must not be null. The status written back through ref objResRet is not copied
+        /// objResult must not be null. The status written back through ref objResRet is copied
         /// to the caller's object. Null lines are dropped, and the result is null when none remain.
         /// </summary>
         public EposDataImport.cPreSalesDetail?[]? GetPreSalesBooking(string? szCompanyCode, string? szBookingRef, bool bFinalize, string? szLocation, int iTillNo, long lClerkID, EposDataImport.cPreSalesBookingResult objResult, string? szUserName, string? szPassword)
@@ -2375,6 +2390,12 @@ namespace SoapApis.SoapApis
             EposDataImport.cPreSalesDetail?[]? arrRet = null;
             EPOSDataImportWebService.cPreSalesBookingResult objResRet = Copy_cPreSalesBookingResult(objResult);
             EPOSDataImportWebService.cPreSalesDetail?[]? arrDetRecs = m_objService.GetPreSalesBooking(szCompanyCode, szBookingRef, bFinalize, szLocation, iTillNo, lClerkID, ref objResRet, szUserName, szPassword);
+            if (objResRet != null)
+            {
+                objResult.m_eErrorCode = (EposDataImport.eNumErrorStatus)objResRet.m_eErrorCode;
+                objResult.m_szError = objResRet.m_szError;
+                objResult.m_iDetailsAdded = objResRet.m_iDetailsAdded;
+            }
             if (arrDetRecs != null)
             {
                 int iCnt = 0;
@@ -2653,8 +2674,8 @@ namespace SoapApis.SoapApis
         }
 
         /// <summary>
-        /// Adds a font and gets back the updated font lists. As with GetInstalledFonts, both lists
-        /// must be present in the reply or ToArray throws.
+        /// Adds a font and gets back the updated font lists. As with GetInstalledFonts, a list
+        /// missing from the reply stays null.
         /// </summary>
         public EposDataImport.cGetInstalledFontsResult? AddFont(string? szKey, string? szCompanyCode, string? szLocation, int iTerminalNo, string? szFontName, byte[]? arrBytes, bool bCompressed)
         {
@@ -2665,8 +2686,14 @@ namespace SoapApis.SoapApis
                 objRes = new EposDataImport.cGetInstalledFontsResult();
                 objRes.m_bError = objRet.m_bError;
                 objRes.m_szError = objRet.m_szError;
-                objRes.m_arrFontFiles = objRet.m_arrFontFiles.ToArray();
-                objRes.m_arrFonts = objRet.m_arrFonts.ToArray();
+                if (objRet.m_arrFontFiles != null)
+                {
+                    objRes.m_arrFontFiles = objRet.m_arrFontFiles.ToArray();
+                }
+                if (objRet.m_arrFonts != null)
+                {
+                    objRes.m_arrFonts = objRet.m_arrFonts.ToArray();
+                }
             }
             return objRes;
         }
