@@ -88,9 +88,13 @@ namespace SoapApis.SoapApis {
         /// </summary>
         public void Dispose() {
             if ((_soapClient != null)) {
-                // Close can throw if the channel is faulted. When it does, the field is not
-                // cleared.
-                _soapClient.Close();
+                // Close can throw if the channel is faulted. When it does, the client is aborted
+                // instead, and the field is cleared either way.
+                try {
+                    _soapClient.Close();
+                } catch {
+                    _soapClient.Abort();
+                }
                 _soapClient = null;
             }
         }
