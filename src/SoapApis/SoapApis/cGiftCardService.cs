@@ -61,7 +61,8 @@ namespace SoapApis.SoapApis
             {
                 // The client is nulled after closing, so a second Dispose does nothing and later
                 // calls throw "No Service Client" until Url is set again.
-                _soapClient.Close();
+                try { _soapClient.Close(); }
+                catch { _soapClient.Abort(); }
                 _soapClient = null;
             }
         }
@@ -79,7 +80,8 @@ namespace SoapApis.SoapApis
                     // If the token is cancelled, Wait throws OperationCanceledException. If the
                     // call itself failed, reading Result throws AggregateException wrapping the
                     // service fault.
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.ServiceTestResult;
@@ -99,7 +101,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.CheckCompanyCodeResult;
@@ -121,7 +124,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.GiftCardProcResult;
@@ -141,7 +145,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.RequestTokenResult;
@@ -161,7 +166,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.PartnerCheckBalanceResult;
@@ -194,7 +200,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.PartnerTransactionResult;
@@ -227,7 +234,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.PartnerReverseTransactionResult;
