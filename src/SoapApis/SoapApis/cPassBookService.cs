@@ -48,7 +48,8 @@ namespace SoapApis.SoapApis
         {
             if (_soapClient is not null)
             {
-                _soapClient.Close();
+                try { _soapClient.Close(); }
+                catch { _soapClient.Abort(); }
                 _soapClient = null;
             }
         }
