@@ -46,7 +46,14 @@ namespace SoapApis.SoapApis
         {
             if (_soapClient is not null)
             {
-                _soapClient.Close();
+                try
+                {
+                    _soapClient.Close();
+                }
+                catch (Exception)
+                {
+                    _soapClient.Abort();
+                }
                 _soapClient = null;
             }
         }
@@ -64,7 +71,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result.cancelTransactionResponse!;
                     throw new Exception("No Response Result");
@@ -86,7 +94,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result.RetrieveTransactionMetadataResponse!;
                     throw new Exception("No Response Result");
@@ -108,7 +117,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result.UpdateTransactionResponse!;
                     throw new Exception("No Response Result");
@@ -130,7 +140,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result.obtainCheckoutTokenResponse!;
                     throw new Exception("No Response Result");
