@@ -45,7 +45,8 @@ namespace SoapApis.SoapApis
         {
             if (_soapClient is not null)
             {
-                _soapClient.Close();
+                try { _soapClient.Close(); }
+                catch { _soapClient.Abort(); }
                 _soapClient = null;
             }
         }
@@ -57,7 +58,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result;
                     throw new Exception("No Response Result");
@@ -74,7 +76,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result;
                     throw new Exception("No Response Result");
@@ -91,7 +94,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result;
                     throw new Exception("No Response Result");
@@ -113,7 +117,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result;
                     throw new Exception("No Response Result");
@@ -133,7 +138,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result;
                     throw new Exception("No Response Result");
