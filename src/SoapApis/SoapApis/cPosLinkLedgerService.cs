@@ -85,7 +85,7 @@ namespace SoapApis.SoapApis
                 {
                     // Cancellation throws OperationCanceledException. A failed service call
                     // surfaces as an AggregateException when Result is read.
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.GetLedgerDepositListResult;
