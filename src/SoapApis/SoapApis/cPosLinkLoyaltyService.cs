@@ -101,10 +101,20 @@ namespace SoapApis.SoapApis
         {
             if (_soapClient != null)
             {
-                // Close is attempted before the reference is dropped. If Close throws, _soapClient
-                // keeps the old client.
-                _soapClient.Close();
-                _soapClient = null;
+                // Close is attempted before the reference is dropped. If Close throws, the client
+                // is aborted instead, and the reference is dropped either way.
+                try
+                {
+                    _soapClient.Close();
+                }
+                catch (Exception)
+                {
+                    _soapClient.Abort();
+                }
+                finally
+                {
+                    _soapClient = null;
+                }
             }
         }
 
