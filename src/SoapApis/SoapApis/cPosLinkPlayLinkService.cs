@@ -43,7 +43,8 @@ namespace SoapApis.SoapApis
         {
             if (_soapClient is not null)
             {
-                _soapClient.Close();
+                try { _soapClient.Close(); }
+                catch { _soapClient.Abort(); }
                 _soapClient = null;
             }
         }
@@ -60,7 +61,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.ServiceTestResult!;
                     throw new Exception("No Response Result");
@@ -81,7 +83,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.GetPlayLinkBookingsResult!;
                     throw new Exception("No Response Result");
@@ -101,7 +104,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.GetCheckInDataResult!;
                     throw new Exception("No Response Result");
@@ -118,7 +122,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.GetPlayLinkBookingResult!;
                     throw new Exception("No Response Result");
@@ -135,7 +140,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.GetPlayLinkBookingsDetailResult!;
                     throw new Exception("No Response Result");
@@ -156,7 +162,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.HandlePlayLinkCheckInCheckOutResult!;
                     throw new Exception("No Response Result");
@@ -177,7 +184,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.UpdatePlayLinkBookingResult!;
                     throw new Exception("No Response Result");
