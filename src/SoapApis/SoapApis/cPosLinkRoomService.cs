@@ -81,13 +81,20 @@ namespace SoapApis.SoapApis
         }
 
         /// <summary>
-        /// A Close that throws leaves _soapClient as it was.
+        /// A Close that throws aborts the client instead, and _soapClient is cleared either way.
         /// </summary>
         public void Dispose()
         {
             if (this._soapClient != null)
             {
-                this._soapClient.Close();
+                try
+                {
+                    this._soapClient.Close();
+                }
+                catch (Exception ex) when (ex is CommunicationException || ex is TimeoutException)
+                {
+                    this._soapClient.Abort();
+                }
                 this._soapClient = null;
             }
         }
