@@ -92,7 +92,8 @@ namespace SoapApis.SoapApis
         {
             if (_soapClient != null)
             {
-                _soapClient.Close();
+                try { _soapClient.Close(); }
+                catch { _soapClient.Abort(); }
                 _soapClient = null;
             }
         }
@@ -110,7 +111,8 @@ namespace SoapApis.SoapApis
                 {
                     // Wait throws if the token is cancelled. Reading Result rethrows a failed call
                     // wrapped in an AggregateException.
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         // The reply is unwrapped through its Body. The other wrappers use
@@ -139,7 +141,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.SetLastUpdateDateResult;
@@ -166,7 +169,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.PollReceiptVouchersResult;
@@ -193,7 +197,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.OnReverseVoucherResult;
@@ -224,7 +229,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.OnIssueMultiVoucherResult;
@@ -255,7 +261,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.OnUseVoucherResult;
@@ -282,7 +289,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.OnIssueVoucherResult;
