@@ -81,14 +81,26 @@ namespace SoapApis.SoapApis
         }
 
         /// <summary>
-        /// If Close throws on a faulted channel, the old reference is kept.
+        /// If Close throws on a faulted channel, the channel is aborted and the old reference is cleared.
         /// </summary>
         public void Dispose()
         {
             if (this._soapClient != null)
             {
-                this._soapClient.Close();
+                var client = this._soapClient;
                 this._soapClient = null;
+                try
+                {
+                    client.Close();
+                }
+                catch (CommunicationException)
+                {
+                    client.Abort();
+                }
+                catch (TimeoutException)
+                {
+                    client.Abort();
+                }
             }
         }
 
