@@ -52,7 +52,8 @@ namespace SoapApis.SoapApis
             if (_soapClient != null)
             {
                 // The client is nulled after Close, so a repeated Dispose does nothing.
-                _soapClient.Close();
+                try { _soapClient.Close(); }
+                catch { _soapClient.Abort(); }
                 _soapClient = null;
             }
         }
@@ -69,7 +70,8 @@ namespace SoapApis.SoapApis
                 {
                     // Cancellation throws OperationCanceledException. A service fault shows up as
                     // an AggregateException when Result is read.
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.GetRoomAccountsResult;
@@ -91,7 +93,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.RoomSettlementResult;
@@ -111,7 +114,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.GetRoomInfoResult;
@@ -133,7 +137,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.PostToRoomResult;
