@@ -82,7 +82,14 @@ namespace SoapApis.SoapApis
         {
             if (_soapClient != null)
             {
-                _soapClient.Close();
+                try
+                {
+                    _soapClient.Close();
+                }
+                catch (Exception)
+                {
+                    _soapClient.Abort();
+                }
                 _soapClient = null;
             }
         }
@@ -98,7 +105,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         // This service returns the result object itself, with no Body wrapper to
