@@ -82,7 +82,14 @@ namespace SoapApis.SoapApis
         {
             if (_soapClient != null)
             {
-                _soapClient.Close();
+                try
+                {
+                    _soapClient.Close();
+                }
+                catch (Exception)
+                {
+                    _soapClient.Abort();
+                }
                 _soapClient = null;
             }
         }
@@ -98,7 +105,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response In Time");
                     if (task.Result != null)
                     {
                         // The response is taken from a named property of the reply rather than
@@ -127,7 +135,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.GetConfigInfoResponse;
@@ -154,7 +163,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.OTA_ResRetrieveRS;
@@ -181,7 +191,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.OTA_PingRS;
@@ -212,7 +223,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.HTNG_ChargePostingRS;
