@@ -48,7 +48,8 @@ namespace SoapApis.SoapApis
         {
             if (_soapClient is not null)
             {
-                _soapClient.Close();
+                try { _soapClient.Close(); }
+                catch { _soapClient.Abort(); }
                 _soapClient = null;
             }
         }
@@ -65,7 +66,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result;
                     throw new Exception("No Response Result");
@@ -87,7 +89,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    CallResult.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
+                        throw new TimeoutException("No Response");
                     if (CallResult.Result is not null)
                         return CallResult.Result;
                     throw new Exception("No Response Result");
