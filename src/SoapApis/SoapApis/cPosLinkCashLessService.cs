@@ -47,7 +47,8 @@ namespace SoapApis.SoapApis
         {
             if (_soapClient != null)
             {
-                _soapClient.Close();
+                try { _soapClient.Close(); }
+                catch { _soapClient.Abort(); }
                 _soapClient = null;
             }
         }

@@ -58,7 +58,8 @@ namespace SoapApis.SoapApis
             if (_soapClient != null)
             {
                 // The client is nulled after Close, so Dispose can be called more than once.
-                _soapClient.Close();
+                try { _soapClient.Close(); }
+                catch { _soapClient.Abort(); }
                 _soapClient = null;
             }
         }

@@ -79,7 +79,8 @@ namespace SoapApis.SoapApis
         {
             if (_soapClient != null)
             {
-                _soapClient.Close();
+                try { _soapClient.Close(); }
+                catch { _soapClient.Abort(); }
                 // Nulled after Close, so a second Dispose does nothing and later calls throw "No
                 // Service Client" until Url is set again.
                 _soapClient = null;
