@@ -44,8 +44,8 @@ namespace SoapApis.SoapApis
             if (_soapClient != null && _soapClient.Endpoint != null && _timeout > 0)
             {
                 var state = _soapClient.State;      // access the property to generate the channel
-                // Milliseconds are cut down to whole seconds. For example, 1500 gives 1 second.
-                _timeoutSpan = new TimeSpan(0, 0, 0, _timeout / 1000);
+                // Timeout is in milliseconds and is converted to a span of the same length.
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;
                 _soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
             }

@@ -73,9 +73,8 @@ namespace SoapApis.SoapApis
             if (_soapClient != null && _soapClient.Endpoint != null && _timeout>0)
             {
                 var state = _soapClient.State;
-                // Integer division drops the sub-second part. For example, 2500 ms becomes 2
-                // seconds, and any value from 1 to 999 ms becomes a zero span.
-                _timeoutSpan = new TimeSpan(0, 0, 0, (_timeout / 1000));
+                // Timeout is in milliseconds and is converted to a span of the same length.
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 // Send and receive share the same span, so one Timeout value bounds both
                 // directions of each call.
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;

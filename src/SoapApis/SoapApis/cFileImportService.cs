@@ -56,9 +56,8 @@ namespace SoapApis.SoapApis {
                         && (_timeout > 0)))) {
                 System.ServiceModel.CommunicationState CommState;
                 CommState = _soapClient.State;
-                // _timeout is in milliseconds and is reduced to whole seconds by integer division.
-                // For example, 2500 gives 2 seconds and 999 gives a zero TimeSpan.
-                _timeoutSpan = new System.TimeSpan(0, 0, 0, (_timeout / 1000));
+                // Timeout is in milliseconds and is converted to a span of the same length.
+                _timeoutSpan = System.TimeSpan.FromMilliseconds(_timeout);
                 // Send and receive timeouts get the same span.
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;
                 _soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;

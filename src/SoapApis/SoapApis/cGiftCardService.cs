@@ -39,9 +39,8 @@ namespace SoapApis.SoapApis
             if (_soapClient != null && _soapClient.Endpoint != null && _timeout > 0)
             {
                 var state = _soapClient.State;      // access the property to generate the channel
-                // Timeout is held in milliseconds, but only whole seconds are kept. For example,
-                // 2500 gives 2 seconds and the remaining 500 ms are dropped.
-                _timeoutSpan = new TimeSpan(0, 0, 0, _timeout / 1000);
+                // Timeout is in milliseconds and is converted to a span of the same length.
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 // Send and receive use the same span, so the limit for one call covers both
                 // directions.
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;

@@ -26,16 +26,15 @@ namespace SoapApis.SoapApis
         }
 
         /// <summary>
-        /// Timeout is in milliseconds but the binding takes whole seconds. For example, 2500 gives
-        /// 2 seconds, and anything under 1000 gives a zero span. With no client yet, or a timeout
-        /// of zero or less, nothing is changed.
+        /// Timeout is in milliseconds, and the binding gets a span of the same length. With no
+        /// client yet, or a timeout of zero or less, nothing is changed.
         /// </summary>
         private void SetTimeOut()
         {
             if (_soapClient is not null && _soapClient.Endpoint is not null && _timeout > 0)
             {
                 var X = _soapClient.State;                       //Forces CHANNEL to be initialised
-                _timeoutSpan = new TimeSpan(0, 0, 0, _timeout / 1000);
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;
                 _soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
             }

@@ -25,15 +25,15 @@ namespace SoapApis.SoapApis
         }
 
         /// <summary>
-        /// _timeout / 1000 is integer division, so sub-second parts are dropped. For example, 1999
-        /// gives 1 second. The value is only applied when a client exists and _timeout is positive.
+        /// _timeout is in milliseconds, and the binding gets a span of the same length. The value
+        /// is only applied when a client exists and _timeout is positive.
         /// </summary>
         private void SetTimeOut()
         {
             if (_soapClient is not null && _soapClient.Endpoint is not null && _timeout > 0)
             {
                 var X = _soapClient.State;                       //Forces CHANNEL to be initialised
-                _timeoutSpan = new TimeSpan(0, 0, 0, _timeout / 1000);
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;
                 _soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
             }

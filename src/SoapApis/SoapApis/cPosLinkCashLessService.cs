@@ -33,7 +33,7 @@ namespace SoapApis.SoapApis
             if (_soapClient != null && _soapClient.Endpoint != null && _timeout > 0)
             {
                 var state = _soapClient.State;      // access the property to generate the channel
-                _timeoutSpan = new TimeSpan(0, 0, 0, _timeout / 1000);
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;
                 _soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
             }

@@ -32,7 +32,7 @@ namespace SoapApis.SoapApis
             if (_soapClient is not null && _soapClient.Endpoint is not null && _timeout > 0)
             {
                 var X = _soapClient.State;                       //Forces CHANNEL to be initialised
-                _timeoutSpan = new TimeSpan(0, 0, 0, _timeout / 1000);
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;
                 _soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
             }

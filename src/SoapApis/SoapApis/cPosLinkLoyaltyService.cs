@@ -66,9 +66,8 @@ namespace SoapApis.SoapApis
             if (_soapClient != null && _soapClient.Endpoint != null && _timeout > 0)
             {
                 var state = _soapClient.State;
-                // Integer division keeps only whole seconds. For example, 2500 ms becomes 2 s and
-                // 30000 ms becomes 30 s. The remainder is dropped.
-                _timeoutSpan = new TimeSpan(0, 0, 0, _timeout / 1000);
+                // Timeout is in milliseconds and is converted to a span of the same length.
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;
                 _soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
             }

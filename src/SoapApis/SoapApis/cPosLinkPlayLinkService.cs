@@ -23,14 +23,14 @@ namespace SoapApis.SoapApis
 
         /// <summary>
         /// Reading State before changing the binding is kept as the existing comment describes. The
-        /// millisecond value is cut to whole seconds, so 500 gives a zero span.
+        /// binding gets a span of Timeout milliseconds.
         /// </summary>
         private void SetTimeOut()
         {
             if (_soapClient is not null && _soapClient.Endpoint is not null && _timeout > 0)
             {
                 var X = _soapClient.State;                       //Forces CHANNEL to be initialised
-                _timeoutSpan = new TimeSpan(0, 0, 0, _timeout / 1000);
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;
                 _soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
             }

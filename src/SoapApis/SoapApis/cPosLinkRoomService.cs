@@ -55,9 +55,8 @@ namespace SoapApis.SoapApis
                 {
                     var state = this._soapClient.State;
 
-                    // Milliseconds are truncated to whole seconds. For example, 1999 becomes 1
-                    // second, and values under 1000 give a zero span.
-                    _timeoutSpan = new TimeSpan(0, 0, 0, this._timeout / 1000);
+                    // Timeout is in milliseconds and is converted to a span of the same length.
+                    _timeoutSpan = TimeSpan.FromMilliseconds(this._timeout);
                     this._soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;                    
                     this._soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
                 }

@@ -54,16 +54,15 @@ namespace SoapApis.SoapApis
         }
 
         /// <summary>
-        /// _timeout is in milliseconds and is converted to whole seconds by integer division. For
-        /// example, 2500 gives a 2 second span and 999 gives zero. Zero or a negative value leaves
-        /// the binding's own timeouts in place.
+        /// _timeout is in milliseconds, and the binding gets a span of the same length. Zero or a
+        /// negative value leaves the binding's own timeouts in place.
         /// </summary>
         void SetTimeOut()
         {
             if (_soapClient != null &&  _soapClient.Endpoint != null && _timeout > 0)
             {
                 var state = _soapClient.State;
-                _timeoutSpan = new TimeSpan(0, 0, 0, _timeout / 1000);
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;
                 _soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
             }

@@ -55,9 +55,8 @@ namespace SoapApis.SoapApis
                 {
                     var state = this._soapClient.State;
 
-                    // Integer division to seconds applies here as well. For example, 30000 becomes
-                    // 30 seconds, and 500 becomes zero.
-                    _timeoutSpan = new TimeSpan(0, 0, 0, this._timeout / 1000);
+                    // Timeout is in milliseconds and is converted to a span of the same length.
+                    _timeoutSpan = TimeSpan.FromMilliseconds(this._timeout);
                     this._soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;                    
                     this._soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
                 }

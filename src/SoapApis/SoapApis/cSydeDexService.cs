@@ -52,9 +52,8 @@ namespace SoapApis.SoapApis
             {
                 var objState = _soapClient.State;
 
-                // _timeout is in milliseconds and is truncated to whole seconds. For example, 2500
-                // gives 2 s, and anything under 1000 gives a zero span.
-                _timeoutSpan = new TimeSpan(0, 0, 0, _timeout / 1000);
+                // Timeout is in milliseconds and is converted to a span of the same length.
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;
                 _soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
             }

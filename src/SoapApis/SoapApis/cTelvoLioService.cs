@@ -35,9 +35,8 @@ namespace SoapApis.SoapApis
             if (_soapClient != null && _soapClient.Endpoint != null && _timeout > 0)
             {
                 var state = _soapClient.State;      // access the property to generate the channel
-                // Only whole seconds are kept from the millisecond value. For example, 10250
-                // becomes 10 seconds.
-                _timeoutSpan = new TimeSpan(0, 0, 0, _timeout / 1000);
+                // Timeout is in milliseconds and is converted to a span of the same length.
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;
                 _soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
             }

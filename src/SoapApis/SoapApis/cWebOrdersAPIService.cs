@@ -46,15 +46,15 @@ namespace SoapApis.SoapApis
         }
 
         /// <summary>
-        /// Integer division turns milliseconds into whole seconds. For example, 30000 gives 30 s
-        /// and 500 gives zero. Zero or a negative value leaves the binding unchanged.
+        /// The binding gets a span of Timeout milliseconds. Zero or a negative value leaves the
+        /// binding unchanged.
         /// </summary>
         void SetTimeOut()
         {
             if (_soapClient != null &&  _soapClient.Endpoint != null && _timeout > 0)
             {
                 var state = _soapClient.State;
-                _timeoutSpan = new TimeSpan(0, 0, 0, _timeout / 1000);
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;
                 _soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
             }

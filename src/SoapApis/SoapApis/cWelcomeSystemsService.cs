@@ -46,8 +46,7 @@ namespace SoapApis.SoapApis
         }
 
         /// <summary>
-        /// Milliseconds are converted to whole seconds by integer division. For example, 4500 gives
-        /// 4 s. Values under 1000 give zero, and values of zero or less leave the binding
+        /// The binding gets a span of Timeout milliseconds. Values of zero or less leave the binding
         /// unchanged.
         /// </summary>
         void SetTimeOut()
@@ -55,7 +54,7 @@ namespace SoapApis.SoapApis
             if (_soapClient != null &&  _soapClient.Endpoint != null && _timeout > 0)
             {
                 var state = _soapClient.State;
-                _timeoutSpan = new TimeSpan(0, 0, 0, _timeout / 1000);
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;
                 _soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
             }

@@ -26,16 +26,15 @@ namespace SoapApis.SoapApis
         }
 
         /// <summary>
-        /// Milliseconds are converted to whole seconds by integer division. For example, 45500
-        /// gives 45 seconds. Nothing is applied when no client exists or the timeout is zero or
-        /// less.
+        /// The binding gets a span of Timeout milliseconds. Nothing is applied when no client exists
+        /// or the timeout is zero or less.
         /// </summary>
         private void SetTimeOut()
         {
             if (_soapClient is not null && _soapClient.Endpoint is not null && _timeout > 0)
             {
                 var X = _soapClient.State;                       //Forces CHANNEL to be initialised
-                _timeoutSpan = new TimeSpan(0, 0, 0, _timeout / 1000);
+                _timeoutSpan = TimeSpan.FromMilliseconds(_timeout);
                 _soapClient.Endpoint.Binding.SendTimeout = _timeoutSpan;
                 _soapClient.Endpoint.Binding.ReceiveTimeout = _timeoutSpan;
             }
