@@ -119,8 +119,8 @@ namespace SoapApis.SoapApis
 
         /// <summary>
         /// Every method in this class follows the same pattern. It starts the async call, resets
-        /// the cancel token, then blocks for WaitTimeSpan or until cancellation. Result is read
-        /// whether or not the wait finished in time.
+        /// the cancel token, then blocks for WaitTimeSpan or until cancellation. A wait that runs
+        /// out throws TimeoutException.
         /// </summary>
         public Bralero.cResponse pmsped_SalesZPostingV2(string SessionID, string AnalCode, decimal Amount, string Description, string UserTag1, string UserTag2)
         {
@@ -134,11 +134,10 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    // Wait returns false on timeout without throwing. The Result access below then
-                    // blocks until the task completes. Cancellation throws
+                    // Wait returns false on timeout, and TimeoutException is thrown. Cancellation throws
                     // OperationCanceledException, and a faulted task throws AggregateException
                     // from Wait.
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -170,7 +169,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -199,7 +198,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -232,7 +231,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -266,7 +265,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -299,7 +298,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -329,7 +328,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -361,7 +360,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -394,7 +393,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -429,7 +428,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -463,7 +462,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -496,7 +495,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -529,7 +528,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {

@@ -66,7 +66,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         return task.Result.Body.PushEventsResult;

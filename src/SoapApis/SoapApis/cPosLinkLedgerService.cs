@@ -115,7 +115,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.GetLedgerDepositListByCustomerResult;
@@ -142,7 +142,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.GetLedgerDepositListByDescriptionResult;
@@ -166,7 +166,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.CreateLedgerForCustomerResult;
@@ -186,7 +186,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.ServiceTestResult;
@@ -214,7 +214,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.PosLinkAddTransactionDetailsResult;
@@ -251,7 +251,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.AddNewLedgerDepositResult;
@@ -280,7 +280,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.RemoveLedgerDepositResult;

@@ -141,9 +141,8 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    // The value Wait returns is not checked. Reading task.Result afterwards blocks
-                    // until the task has finished.
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    // Wait returns false when WaitTimeSpan runs out, and TimeoutException is thrown.
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.CheckCompanyCodeResult;
 
@@ -171,7 +170,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkUpdateCustomerDetailsResult;
 
@@ -199,7 +198,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.GetBopzyAdjustmentCodeResult;
 
@@ -231,7 +230,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                     {
                         // The out value is copied back before the result is taken. Both come from
@@ -262,7 +261,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.GetAdjustmentCodeResult;
 
@@ -286,7 +285,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.GetCustomerTransactionsResult;
 
@@ -315,7 +314,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.GetCustomerTransactionItemsResult;
 
@@ -339,7 +338,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.GetCustomerTransactionsDetailResult;
 
@@ -363,7 +362,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.GetMandatoryFieldsResult;
 
@@ -387,7 +386,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.GetGivexPromoCodesResult;
 
@@ -415,7 +414,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkGetCardDetailsSimpleResult;
                     else
@@ -451,7 +450,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.EmployeeSearchResult;
 
@@ -480,7 +479,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.AddEmployeeTransactionResult;
 
@@ -504,7 +503,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.GetCodesResult;
 
@@ -531,7 +530,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkUsePointsRewardResult;
 
@@ -559,7 +558,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.UseStampResult;
 
@@ -594,7 +593,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.CustomerSearchResult;
 
@@ -622,7 +621,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.ReverseRenewLoyaltyCardResult;
                     else
@@ -649,7 +648,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.RenewLoyaltyCardResult;
                     else
@@ -676,7 +675,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkAddTransactionDetailsV2Result;
 
@@ -704,7 +703,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkAddWorldPointsDetailsResult;
 
@@ -732,7 +731,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkGetCardDetailsResult;
                     else
@@ -759,7 +758,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkGetCustomerCardsResult;
 
@@ -787,7 +786,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkGetCardDetailsByEmailResult;
 
@@ -814,7 +813,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.TopUpPointsByCardResult;
 
@@ -842,7 +841,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.TopUpCashByCardResult;
 
@@ -870,7 +869,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.TopUpCashResult;
 
@@ -897,7 +896,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.AddNewCardResult;
 
@@ -925,7 +924,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     // A reply whose result list is null throws NullReferenceException here. This
                     // is not the "No Response Result" exception, which only covers a null task
                     // result.
@@ -956,7 +955,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.GetAddressFromPostCodeResult;
                     else
@@ -983,7 +982,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.ServiceTestResult;
 
@@ -1010,7 +1009,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.AddStampsResult;
 
@@ -1045,7 +1044,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkGainPointsV2Result;
 
@@ -1073,7 +1072,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkUsePointsResult;
 
@@ -1101,7 +1100,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    task.Wait(WaitTimeSpan, _cancelToken.Token);
+                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
                     if (task.Result != null)
                         response = task.Result.Body.GetEmployeeDetailsResult;
 

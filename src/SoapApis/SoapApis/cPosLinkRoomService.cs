@@ -111,11 +111,11 @@ namespace SoapApis.SoapApis
 
                 // The reset happens after the async call has started, which clears any earlier
                 // cancellation before the wait. Cancelling during the wait throws
-                // OperationCanceledException. On timeout, Result blocks until the task completes.
+                // OperationCanceledException. On timeout, TimeoutException is thrown.
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -147,7 +147,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -175,7 +175,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -208,7 +208,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -249,7 +249,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -277,7 +277,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -308,7 +308,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
@@ -340,7 +340,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    retval.Wait(WaitTimeSpan, this._cancelToken.Token);
+                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
 
                     if (retval.Result != null)
                     {
