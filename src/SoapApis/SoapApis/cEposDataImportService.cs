@@ -371,7 +371,7 @@ namespace SoapApis.SoapApis
                     {
                         objResult = task.Result.Body.objResult;
                         // The array is a copy, so changes to it do not reach the response object.
-                        return task.Result.Body.GetPreSalesBookingResult.ToArray();
+                        return task.Result.Body.GetPreSalesBookingResult?.ToArray();
                     }
                     else { throw new Exception("No Response Result"); }
                 }
@@ -917,7 +917,7 @@ namespace SoapApis.SoapApis
                     {
                         objResult = task.Result.Body.objResult;
                         // The array is a copy of the response list.
-                        return task.Result.Body.ListPreSalesResult.ToArray();
+                        return task.Result.Body.ListPreSalesResult?.ToArray();
                     }
                     else { throw new Exception("No Response Result"); }
                 }

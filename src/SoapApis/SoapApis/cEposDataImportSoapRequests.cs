@@ -571,9 +571,8 @@ namespace SoapApis.SoapApis
         }
 
         /// <summary>
-        /// Gets one block of stock taker data by token. m_arrData is converted without a null
-        /// check, so the service must always send that list. A missing list throws
-        /// ArgumentNullException out of ToArray.
+        /// Gets one block of stock taker data by token. m_arrData is copied only when present, so
+        /// a list missing from the reply stays null.
         /// </summary>
         public EposDataImport.cGetStockTakerDataResult? StockTaker_GetData(string? szTokenID, long lBlockNo, bool bGetAll)
         {
@@ -586,9 +585,10 @@ namespace SoapApis.SoapApis
                 // eNumErrorStatus. The cast is numeric and relies on matching values.
                 objRes.m_eErrorCode = (EposDataImport.eNumStockTakerErrorCodes)objRet.m_eErrorCode;
                 objRes.m_lExpectedBlocks = objRet.m_lExpectedBlocks;
-                // Unlike the other lists in this class, this one is converted with no null guard
-                // first.
-                objRes.m_arrData = objRet.m_arrData.ToArray();
+                if (objRet.m_arrData != null)
+                {
+                    objRes.m_arrData = objRet.m_arrData.ToArray();
+                }
                 objRes.m_lCurrentEndBlock = objRet.m_lCurrentEndBlock;
             }
             return objRes;
