@@ -54,6 +54,11 @@ namespace SoapApis.Tests
             var fault = Assert.Throws<AggregateException>(() => api.AddRoomCharge(41, 31, "X", "x", 1, DateTime.Today));
             Assert.Contains("charge refused", fault.InnerException.Message);
 
+            // A Timeout under a second still leaves the call time to answer.
+            var quick = new cCydaRelSoapRequests { Timeout = 900, Url = _standIn.Url };
+            _standIn.Reply("AddRoomCharge", "<ErrorNumber>0</ErrorNumber><ErrorCode>NO_ERROR</ErrorCode><ErrorText>posted</ErrorText>");
+            Assert.Equal("posted", quick.AddRoomCharge(41, 31, "X", "x", 1, DateTime.Today).ErrorText);
+
             _standIn.Stop();
             var closed = Assert.Throws<AggregateException>(() => api.CheckRoomOccupant("B12", 5, 2));
             Assert.IsAssignableFrom<System.ServiceModel.CommunicationException>(closed.InnerException);

@@ -76,6 +76,12 @@ namespace SoapApis.Tests
             Assert.Equal("Ann", list[1].m_szFirstName);
             Assert.Equal(6, list[1].m_iNoInParty);
 
+            // An error reply carries only the status, which reaches the caller's object.
+            _standIn.Reply("ListPreSales", "<ListPreSalesResponse><objResult><m_eErrorCode>eError</m_eErrorCode><m_szError>till closed</m_szError><m_iDetailsAdded>0</m_iDetailsAdded></objResult></ListPreSalesResponse>");
+            var closed = new cPreSalesBookingResult();
+            Assert.Null(api.ListPreSales("CO1", "L1", 5, new DateTime(2026, 3, 4), closed, true, "B-", "u", "p"));
+            Assert.Equal("till closed", closed.m_szError);
+
             Reply("GetPreSalesHeader", new W.cGetPreSalesHeaderResult { m_szError = "hdr", m_objHeader = new W.cPreSalesHeader { m_szBookingRef = "B-7", m_szLastName = "Bell" } });
             var header = api.GetPreSalesHeader("CO1", "L1", 2, "B-7", "u", "p");
             Sent("GetPreSalesHeader", "<iEcrNo>2</iEcrNo>", "<szBookingRef>B-7</szBookingRef>");
