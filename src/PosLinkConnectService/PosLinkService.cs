@@ -815,8 +815,8 @@ namespace PosLinkConnectService {
             return base.Channel.ValidateClerkAsync(szToken, szLocation, iPosLocation, szCode, eSignOnType);
         }
         
-        public System.Threading.Tasks.Task<PosLinkConnectService.cGetOrderResult> GepelneNexsync(string szToken, string szLocation, int iPosLocation, string szOrderID) {
-            return base.Channel.GepelneNexsync(szToken, szLocation, iPosLocation, szOrderID);
+        public System.Threading.Tasks.Task<PosLinkConnectService.cGetOrderResult> GetOrderAsync(string szToken, string szLocation, int iPosLocation, string szOrderID) {
+            return base.Channel.GetOrderAsync(szToken, szLocation, iPosLocation, szOrderID);
         }
         
         public System.Threading.Tasks.Task<PosLinkConnectService.cGetOrderResult> GetTransactionFromOrderTypeAsync(string szToken, string szLocation, int iPosLocation, string szOrderID, PosLinkConnectService.enumOrderType eOrderType) {

@@ -97,9 +97,9 @@ namespace PosLinkConnectService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<PosLinkConnectService.cValidateClerkResult> ValidateClerkAsync(string szToken, string szLocation, int iPosLocation, string szCode, PosLinkConnectService.enumSignOnType eSignOnType);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://poslink-vendor.example/PosLinkService/GepelneNexsync", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://poslink-vendor.example/PosLinkService/GetOrder", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.Threading.Tasks.Task<PosLinkConnectService.cGetOrderResult> GepelneNexsync(string szToken, string szLocation, int iPosLocation, string szOrderID);
+        System.Threading.Tasks.Task<PosLinkConnectService.cGetOrderResult> GetOrderAsync(string szToken, string szLocation, int iPosLocation, string szOrderID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://poslink-vendor.example/PosLinkService/GetTransactionFromOrderType", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]

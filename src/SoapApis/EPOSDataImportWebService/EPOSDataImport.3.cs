@@ -389,11 +389,11 @@ namespace SoapApis.EPOSDataImportWebService {
             return ((cStockTaker_GetOrderResult)(results[0]));
         }
         
-        public void StockTaker_GepelneNexsync(string szTokenID, string szType, string szLocation, string szSupplier, string szNoteNumber) {
-            this.StockTaker_GepelneNexsync(szTokenID, szType, szLocation, szSupplier, szNoteNumber, null);
+        public void StockTaker_GetOrderAsync(string szTokenID, string szType, string szLocation, string szSupplier, string szNoteNumber) {
+            this.StockTaker_GetOrderAsync(szTokenID, szType, szLocation, szSupplier, szNoteNumber, null);
         }
         
-        public void StockTaker_GepelneNexsync(string szTokenID, string szType, string szLocation, string szSupplier, string szNoteNumber, object userState) {
+        public void StockTaker_GetOrderAsync(string szTokenID, string szType, string szLocation, string szSupplier, string szNoteNumber, object userState) {
             if ((this.StockTaker_GetOrderOperationCompleted == null)) {
                 this.StockTaker_GetOrderOperationCompleted = new System.Threading.SendOrPostCallback(this.OnStockTaker_GetOrderOperationCompleted);
             }
