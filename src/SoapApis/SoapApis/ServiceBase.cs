@@ -47,6 +47,16 @@ namespace SoapApis.SoapApis
             get { return _timeout > 0 ? TimeSpan.FromMilliseconds(_timeout) : System.Threading.Timeout.InfiniteTimeSpan; }
         }
 
+        /// <summary>
+        /// Blocks until the call ends. Abort makes it throw OperationCanceledException, a failed call
+        /// AggregateException, and a wait longer than WaitTimeSpan TimeoutException.
+        /// </summary>
+        protected void WaitForReply(System.Threading.Tasks.Task task, string timeoutMessage = "No Response")
+        {
+            if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
+                throw new TimeoutException(timeoutMessage);
+        }
+
         public string UserAgent { get; set; } = string.Empty;
         public string AuthHeader { get; set; } = string.Empty;
         public bool SendChunked { get; set; }

@@ -137,7 +137,7 @@ namespace SoapApis.SoapApis
                     // Wait returns false on timeout, and TimeoutException is thrown. Cancellation throws
                     // OperationCanceledException, and a faulted task throws AggregateException
                     // from Wait.
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -169,7 +169,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -198,7 +198,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -231,7 +231,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -265,7 +265,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -298,7 +298,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -328,7 +328,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -360,7 +360,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -393,7 +393,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -428,7 +428,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -462,7 +462,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -495,7 +495,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -528,7 +528,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {

@@ -120,7 +120,7 @@ namespace SoapApis.SoapApis
                 {
                     // The wait is bounded by WaitTimeSpan and the cancel token. If the call
                     // faults, reading Result rethrows the fault wrapped in an AggregateException.
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     // Reading Result blocks until the task completes.
                     if (task.Result!=null)
                     {
@@ -143,7 +143,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.GetCurrencyRatesResult;
@@ -165,7 +165,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.AuthTillResult;
@@ -187,7 +187,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.ClockOffByIDResult;
@@ -209,7 +209,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.GetClerkDetailsResult;
@@ -231,7 +231,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.ServiceTestResult;
@@ -252,7 +252,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.ExportFourthLocationResult;
@@ -274,7 +274,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.GetInstalledFontsResult;
@@ -296,7 +296,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.GetCustomerFeedBackIDResult;
@@ -318,7 +318,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.GetPluStockLevelsResult;
@@ -340,7 +340,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.GetNutritionResult;
@@ -366,7 +366,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         objResult = task.Result.Body.objResult;
@@ -390,7 +390,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.ReceivePosLinkCommandFileResult;
@@ -412,7 +412,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.GetReceiptResult;
@@ -434,7 +434,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_GetCategories2Result;
@@ -456,7 +456,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_GetOrderResult;
@@ -478,7 +478,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_GetProducts2Result;
@@ -500,7 +500,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.GetPreSalesHeaderResult;
@@ -522,7 +522,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_GetSuppliers2Result;
@@ -544,7 +544,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.GetReceiptsListResult;
@@ -566,7 +566,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_GetTaxRates2Result;
@@ -588,7 +588,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_LogoffResult;
@@ -609,7 +609,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.TaBreakInOutOnOffResult;
@@ -645,7 +645,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.UpdatePreSalesBookingResult;
@@ -667,7 +667,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.TaBreakInOutResult;
@@ -700,7 +700,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_SendProductUpdatesResult;
@@ -733,7 +733,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_SendOrderResult;
@@ -755,7 +755,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.ReCalcBusSheetsResult;
@@ -777,7 +777,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.ReceiveClerkFingerPrintResult;
@@ -799,7 +799,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.ReceivePosLinkFilev2Result;
@@ -821,7 +821,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.GetTAListV2Result;
@@ -843,7 +843,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.GetTransactionListResult;
@@ -865,7 +865,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.ReceivePosLinkJournalv3Result;
@@ -887,7 +887,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.ReceivePosLinkReportResult;
@@ -912,7 +912,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         objResult = task.Result.Body.objResult;
@@ -936,7 +936,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.ReceivePosLinkTransactionResult;
@@ -957,7 +957,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.RollBackMediaVoucherResult;
@@ -978,7 +978,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.ResendSalesV2Result;
@@ -1000,7 +1000,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.SendBillTransactionResult;
@@ -1023,7 +1023,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.RemovePaidInPaidOutResult;
@@ -1045,7 +1045,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_GetDataResult;
@@ -1067,7 +1067,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_GetLocations2Result;
@@ -1089,7 +1089,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_GetNextNoResult;
@@ -1111,7 +1111,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_GetOrdersResult;
@@ -1133,7 +1133,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_GetSubCategories2Result;
@@ -1155,7 +1155,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_GetRecipies2Result;
@@ -1175,7 +1175,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_GetUnits2Result;
@@ -1197,7 +1197,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_LogonResult;
@@ -1219,7 +1219,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.StockTaker_SendStockCountResult;
@@ -1239,7 +1239,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.TaLogOnLogOffV2Result;
@@ -1261,7 +1261,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.CheckCompanyResult;
@@ -1293,7 +1293,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.SavePosLinkWastageResult;
@@ -1316,7 +1316,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task!=null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result!=null)
                     {
                         return task.Result.Body.AddFontResult;

@@ -118,7 +118,7 @@ namespace SoapApis.SoapApis {
                 // If the operation faults, Wait throws AggregateException, and it throws
                 // OperationCanceledException if _cancelToken is cancelled. When the time span runs
                 // out, Wait returns false and TimeoutException is thrown.
-                if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                WaitForReply(retVal);
                 if ((retVal.Result != null)) {
                     return retVal.Result.Body.ServiceTestResult;
                 }
@@ -143,7 +143,7 @@ namespace SoapApis.SoapApis {
             System.Threading.Tasks.Task<EposFileImportService.UpdatePosCmdStatusResponse> retVal = _soapClient.UpdatePosCmdStatusAsync(inValue);
             _cancelToken.TryReset();
             if ((retVal != null)) {
-                if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                WaitForReply(retVal);
                 if ((retVal.Result != null)) {
                     return retVal.Result.Body.UpdatePosCmdStatusResult;
                 }
@@ -165,7 +165,7 @@ namespace SoapApis.SoapApis {
             System.Threading.Tasks.Task<EposFileImportService.UnflagRepatchResponse> retVal = _soapClient.UnflagRepatchAsync(inValue);
             _cancelToken.TryReset();
             if ((retVal != null)) {
-                if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                WaitForReply(retVal);
                 if ((retVal.Result != null)) {
                     return retVal.Result.Body.UnflagRepatchResult;
                 }
@@ -191,7 +191,7 @@ namespace SoapApis.SoapApis {
             System.Threading.Tasks.Task<EposFileImportService.SetPosLinkImageFileUpdatedResponse> retVal = _soapClient.SetPosLinkImageFileUpdatedAsync(inValue);
             _cancelToken.TryReset();
             if ((retVal != null)) {
-                if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                WaitForReply(retVal);
                 if ((retVal.Result != null)) {
                     return retVal.Result.Body.SetPosLinkImageFileUpdatedResult;
                 }
@@ -214,7 +214,7 @@ namespace SoapApis.SoapApis {
             System.Threading.Tasks.Task<EposFileImportService.RequestBioTemplatesResponse> retVal = _soapClient.RequestBioTemplatesAsync(inValue);
             _cancelToken.TryReset();
             if ((retVal != null)) {
-                if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                WaitForReply(retVal);
                 if ((retVal.Result != null)) {
                     return retVal.Result.Body.RequestBioTemplatesResult;
                 }
@@ -238,7 +238,7 @@ namespace SoapApis.SoapApis {
             System.Threading.Tasks.Task<EposFileImportService.LogonSessionResponse> retVal = _soapClient.LogonSessionAsync(inValue);
             _cancelToken.TryReset();
             if ((retVal != null)) {
-                if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                WaitForReply(retVal);
                 if ((retVal.Result != null)) {
                     return retVal.Result.Body.LogonSessionResult;
                 }
@@ -261,7 +261,7 @@ namespace SoapApis.SoapApis {
             System.Threading.Tasks.Task<EposFileImportService.RemoveUpdateFileV2Response> retVal = _soapClient.RemoveUpdateFileV2Async(inValue);
             _cancelToken.TryReset();
             if ((retVal != null)) {
-                if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                WaitForReply(retVal);
                 if ((retVal.Result != null)) {
                     return retVal.Result.Body.RemoveUpdateFileV2Result;
                 }
@@ -282,7 +282,7 @@ namespace SoapApis.SoapApis {
             System.Threading.Tasks.Task<EposFileImportService.GetPosLinkImageFileResponse> retVal = _soapClient.GetPosLinkImageFileAsync(inValue);
             _cancelToken.TryReset();
             if ((retVal != null)) {
-                if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                WaitForReply(retVal);
                 if ((retVal.Result != null)) {
                     return retVal.Result.Body.GetPosLinkImageFileResult;
                 }
@@ -304,7 +304,7 @@ namespace SoapApis.SoapApis {
             System.Threading.Tasks.Task<EposFileImportService.RemoveBeatRequestResponse> retVal = _soapClient.RemoveBeatRequestAsync(inValue);
             _cancelToken.TryReset();
             if ((retVal != null)) {
-                if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                WaitForReply(retVal);
             }
         }
         
@@ -327,7 +327,7 @@ namespace SoapApis.SoapApis {
             System.Threading.Tasks.Task<EposFileImportService.RemoteAssistanceLoadedResponse> retVal = _soapClient.RemoteAssistanceLoadedAsync(inValue);
             _cancelToken.TryReset();
             if ((retVal != null)) {
-                if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                WaitForReply(retVal);
             }
         }
         
@@ -348,7 +348,7 @@ namespace SoapApis.SoapApis {
             System.Threading.Tasks.Task<EposFileImportService.CheckSuspendedStatusResponse> retVal = _soapClient.CheckSuspendedStatusAsync(inValue);
             _cancelToken.TryReset();
             if ((retVal != null)) {
-                if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                WaitForReply(retVal);
                 if ((retVal.Result != null)) {
                     return retVal.Result.Body.CheckSuspendedStatusResult;
                 }
@@ -374,7 +374,7 @@ namespace SoapApis.SoapApis {
             System.Threading.Tasks.Task<EposFileImportService.HeartBeatv4Response> retVal = _soapClient.HeartBeatv4Async(inValue);
             _cancelToken.TryReset();
             if ((retVal != null)) {
-                if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                WaitForReply(retVal);
                 if ((retVal.Result != null)) {
                     return retVal.Result.Body.HeartBeatv4Result;
                 }
@@ -400,7 +400,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.RecieveClerkMessageFileResponse> retVal = _soapClient.RecieveClerkMessageFileAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.RecieveClerkMessageFileResult;
                     }
@@ -423,7 +423,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetCredentialsResponse> retVal = _soapClient.GetCredentialsAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetCredentialsResult;
                     }
@@ -461,7 +461,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.CheckPosLinkLicenceResponse> retVal = _soapClient.CheckPosLinkLicenceAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.CheckPosLinkLicenceResult;
                     }
@@ -488,7 +488,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetApplicationFileResponse> retVal = _soapClient.GetApplicationFileAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetApplicationFileResult;
                     }
@@ -508,7 +508,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetTemplatesResponse> retVal = _soapClient.GetTemplatesAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetTemplatesResult;
                     }
@@ -531,7 +531,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.AddTemplateResponse> retVal = _soapClient.AddTemplateAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.AddTemplateResult;
                     }
@@ -555,7 +555,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetSupportFileResponse> retVal = _soapClient.GetSupportFileAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetSupportFileResult;
                     }
@@ -575,7 +575,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetFileFromRenvaDexDataResponse> retVal = _soapClient.GetFileFromRenvaDexDataAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetFileFromRenvaDexDataResult;
                     }
@@ -599,7 +599,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetFileFromServerResponse> retVal = _soapClient.GetFileFromServerAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetFileFromServerResult;
                     }
@@ -623,7 +623,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetFileListFromServerResponse> retVal = _soapClient.GetFileListFromServerAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetFileListFromServerResult;
                     }
@@ -655,7 +655,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.ImportPosLinkFilev2Response> retVal = _soapClient.ImportPosLinkFilev2Async(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.ImportPosLinkFilev2Result;
                     }
@@ -683,7 +683,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.ImportPosLinkImageFileResponse> retVal = _soapClient.ImportPosLinkImageFileAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.ImportPosLinkImageFileResult;
                     }
@@ -715,7 +715,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.ProxyRequestResponse> retVal = _soapClient.ProxyRequestAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.ProxyRequestResult;
                     }
@@ -742,7 +742,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.PosLinkVersionValidv3Response> retVal = _soapClient.PosLinkVersionValidv3Async(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.PosLinkVersionValidv3Result;
                     }
@@ -763,7 +763,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.LogOffSessionResponse> retVal = _soapClient.LogOffSessionAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.LogOffSessionResult;
                     }
@@ -785,7 +785,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.DeleteFileResponse> retVal = _soapClient.DeleteFileAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.DeleteFileResult;
                     }
@@ -808,7 +808,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.LocationUpdateToVersionV2Response> retVal = _soapClient.LocationUpdateToVersionV2Async(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.LocationUpdateToVersionV2Result;
                     }
@@ -829,7 +829,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetPosLinkReleasesResponse> retVal = _soapClient.GetPosLinkReleasesAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return System.Linq.Enumerable.ToArray(retVal.Result.Body.GetPosLinkReleasesResult);
                     }
@@ -855,7 +855,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetUpdateFileV2Response> retVal = _soapClient.GetUpdateFileV2Async(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetUpdateFileV2Result;
                     }
@@ -875,7 +875,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetRenvaDexUserListResponse> retVal = _soapClient.GetRenvaDexUserListAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetRenvaDexUserListResult;
                     }
@@ -899,7 +899,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetLicenceNumberResponse> retVal = _soapClient.GetLicenceNumberAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetLicenceNumberResult;
                     }
@@ -926,7 +926,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetLicenceFilev2Response> retVal = _soapClient.GetLicenceFilev2Async(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetLicenceFilev2Result;
                     }
@@ -953,7 +953,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetStockItemsResponse> retVal = _soapClient.GetStockItemsAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetStockItemsResult;
                     }
@@ -985,7 +985,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetProgramResponse> retVal = _soapClient.GetProgramAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetProgramResult;
                     }
@@ -1007,7 +1007,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.CheckForImageUpdatesResponse> retVal = _soapClient.CheckForImageUpdatesAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.CheckForImageUpdatesResult;
                     }
@@ -1035,7 +1035,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetImageFileV2Response> retVal = _soapClient.GetImageFileV2Async(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetImageFileV2Result;
                     }
@@ -1057,7 +1057,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetFileResponse> retVal = _soapClient.GetFileAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetFileResult;
                     }
@@ -1083,7 +1083,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.CheckForUpdatesResponse> retVal = _soapClient.CheckForUpdatesAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.CheckForUpdatesResult;
                     }
@@ -1105,7 +1105,7 @@ namespace SoapApis.SoapApis {
                 System.Threading.Tasks.Task<EposFileImportService.GetCategoryResponse> retVal = _soapClient.GetCategoryAsync(inValue);
                 _cancelToken.TryReset();
                 if ((retVal != null)) {
-                    if (!retVal.Wait(WaitTimeSpan, _cancelToken.Token)) throw new System.TimeoutException("No Response");
+                    WaitForReply(retVal);
                     if ((retVal.Result != null)) {
                         return retVal.Result.Body.GetCategoryResult;
                     }

@@ -79,8 +79,7 @@ namespace SoapApis.SoapApis
                     // If the token is cancelled, Wait throws OperationCanceledException. If the
                     // call itself failed, reading Result throws AggregateException wrapping the
                     // service fault.
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.ServiceTestResult;
@@ -100,8 +99,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.CheckCompanyCodeResult;
@@ -123,8 +121,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.GiftCardProcResult;
@@ -144,8 +141,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.RequestTokenResult;
@@ -165,8 +161,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.PartnerCheckBalanceResult;
@@ -199,8 +194,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.PartnerTransactionResult;
@@ -233,8 +227,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.PartnerReverseTransactionResult;

@@ -66,7 +66,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.PushEventsResult;

@@ -66,7 +66,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.VoucherResult!;
                     throw new Exception("No Response Result");

@@ -71,8 +71,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result.cancelTransactionResponse!;
                     throw new Exception("No Response Result");
@@ -94,8 +93,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result.RetrieveTransactionMetadataResponse!;
                     throw new Exception("No Response Result");
@@ -117,8 +115,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result.UpdateTransactionResponse!;
                     throw new Exception("No Response Result");
@@ -140,8 +137,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result.obtainCheckoutTokenResponse!;
                     throw new Exception("No Response Result");

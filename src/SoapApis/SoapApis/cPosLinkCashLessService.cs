@@ -61,7 +61,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.ServiceTestResult;
@@ -81,7 +81,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.RequestTokenResult;
@@ -101,7 +101,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.GetCardDetailsResult;
@@ -121,7 +121,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.CreditDebitFundResult;
@@ -141,7 +141,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.AddTransactionDetailsResult;
@@ -168,7 +168,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.CreditDebitMultiFundResult;
@@ -188,7 +188,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.CreditDebitFundByCardResult;

@@ -58,8 +58,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result;
                     throw new Exception("No Response Result");
@@ -76,8 +75,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result;
                     throw new Exception("No Response Result");
@@ -94,8 +92,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result;
                     throw new Exception("No Response Result");
@@ -117,8 +114,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result;
                     throw new Exception("No Response Result");
@@ -138,8 +134,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result;
                     throw new Exception("No Response Result");

@@ -85,7 +85,7 @@ namespace SoapApis.SoapApis
                 {
                     // Cancellation throws OperationCanceledException. A failed service call
                     // surfaces as an AggregateException when Result is read.
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
+                    WaitForReply(task, "No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.GetLedgerDepositListResult;
@@ -115,7 +115,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
+                    WaitForReply(task, "No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.GetLedgerDepositListByCustomerResult;
@@ -142,7 +142,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
+                    WaitForReply(task, "No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.GetLedgerDepositListByDescriptionResult;
@@ -166,7 +166,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
+                    WaitForReply(task, "No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.CreateLedgerForCustomerResult;
@@ -186,7 +186,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
+                    WaitForReply(task, "No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.ServiceTestResult;
@@ -214,7 +214,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
+                    WaitForReply(task, "No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.PosLinkAddTransactionDetailsResult;
@@ -251,7 +251,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
+                    WaitForReply(task, "No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.AddNewLedgerDepositResult;
@@ -280,7 +280,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response In Time");
+                    WaitForReply(task, "No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.Body.RemoveLedgerDepositResult;

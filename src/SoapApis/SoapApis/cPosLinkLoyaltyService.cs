@@ -142,7 +142,7 @@ namespace SoapApis.SoapApis
                 if (task != null)
                 {
                     // Wait returns false when WaitTimeSpan runs out, and TimeoutException is thrown.
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.CheckCompanyCodeResult;
 
@@ -170,7 +170,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkUpdateCustomerDetailsResult;
 
@@ -198,7 +198,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.GetBopzyAdjustmentCodeResult;
 
@@ -230,7 +230,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         // The out value is copied back before the result is taken. Both come from
@@ -261,7 +261,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.GetAdjustmentCodeResult;
 
@@ -285,7 +285,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.GetCustomerTransactionsResult;
 
@@ -314,7 +314,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.GetCustomerTransactionItemsResult;
 
@@ -338,7 +338,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.GetCustomerTransactionsDetailResult;
 
@@ -362,7 +362,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.GetMandatoryFieldsResult;
 
@@ -386,7 +386,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.GetGivexPromoCodesResult;
 
@@ -414,7 +414,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkGetCardDetailsSimpleResult;
                     else
@@ -450,7 +450,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.EmployeeSearchResult;
 
@@ -479,7 +479,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.AddEmployeeTransactionResult;
 
@@ -503,7 +503,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.GetCodesResult;
 
@@ -530,7 +530,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkUsePointsRewardResult;
 
@@ -558,7 +558,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.UseStampResult;
 
@@ -593,7 +593,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.CustomerSearchResult;
 
@@ -621,7 +621,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.ReverseRenewLoyaltyCardResult;
                     else
@@ -648,7 +648,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.RenewLoyaltyCardResult;
                     else
@@ -675,7 +675,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkAddTransactionDetailsV2Result;
 
@@ -703,7 +703,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkAddWorldPointsDetailsResult;
 
@@ -731,7 +731,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkGetCardDetailsResult;
                     else
@@ -758,7 +758,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkGetCustomerCardsResult;
 
@@ -786,7 +786,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkGetCardDetailsByEmailResult;
 
@@ -813,7 +813,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.TopUpPointsByCardResult;
 
@@ -841,7 +841,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.TopUpCashByCardResult;
 
@@ -869,7 +869,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.TopUpCashResult;
 
@@ -896,7 +896,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.AddNewCardResult;
 
@@ -924,7 +924,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     // A reply whose result list is null throws NullReferenceException here. This
                     // is not the "No Response Result" exception, which only covers a null task
                     // result.
@@ -955,7 +955,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.GetAddressFromPostCodeResult;
                     else
@@ -982,7 +982,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.ServiceTestResult;
 
@@ -1009,7 +1009,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.AddStampsResult;
 
@@ -1044,7 +1044,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkGainPointsV2Result;
 
@@ -1072,7 +1072,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.PosLinkUsePointsResult;
 
@@ -1100,7 +1100,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                         response = task.Result.Body.GetEmployeeDetailsResult;
 

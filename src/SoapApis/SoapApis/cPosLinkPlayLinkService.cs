@@ -61,8 +61,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.ServiceTestResult!;
                     throw new Exception("No Response Result");
@@ -83,8 +82,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.GetPlayLinkBookingsResult!;
                     throw new Exception("No Response Result");
@@ -104,8 +102,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.GetCheckInDataResult!;
                     throw new Exception("No Response Result");
@@ -122,8 +119,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.GetPlayLinkBookingResult!;
                     throw new Exception("No Response Result");
@@ -140,8 +136,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.GetPlayLinkBookingsDetailResult!;
                     throw new Exception("No Response Result");
@@ -162,8 +157,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.HandlePlayLinkCheckInCheckOutResult!;
                     throw new Exception("No Response Result");
@@ -184,8 +178,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result.Body.UpdatePlayLinkBookingResult!;
                     throw new Exception("No Response Result");

@@ -115,7 +115,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -147,7 +147,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -175,7 +175,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -208,7 +208,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -249,7 +249,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -277,7 +277,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -308,7 +308,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -340,7 +340,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {

@@ -119,7 +119,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -152,7 +152,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -183,7 +183,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -215,7 +215,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -246,7 +246,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {
@@ -278,7 +278,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (retval != null)
                 {
-                    if (!retval.Wait(WaitTimeSpan, this._cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(retval);
 
                     if (retval.Result != null)
                     {

@@ -100,7 +100,7 @@ namespace SoapApis.SoapApis
 
                 if (t != null)
                 {
-                    if (!t.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(t);
 
                     // Reading Result blocks until the task finishes. A faulted call surfaces here
                     // as an AggregateException wrapping the service error.
@@ -137,7 +137,7 @@ namespace SoapApis.SoapApis
 
                 if (t != null)
                 {
-                    if (!t.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(t);
 
                     if (t.Result != null)
                     {
@@ -172,7 +172,7 @@ namespace SoapApis.SoapApis
 
                 if (t != null)
                 {
-                    if (!t.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(t);
 
                     if (t.Result != null)
                     {
@@ -207,7 +207,7 @@ namespace SoapApis.SoapApis
 
                 if (t != null)
                 {
-                    if (!t.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(t);
 
                     if (t.Result != null)
                     {
@@ -241,7 +241,7 @@ namespace SoapApis.SoapApis
 
                 if (t != null)
                 {
-                    if (!t.Wait(WaitTimeSpan, _cancelToken.Token)) throw new TimeoutException("No Response");
+                    WaitForReply(t);
 
                     if (t.Result != null)
                     {

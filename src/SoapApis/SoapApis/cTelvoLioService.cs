@@ -69,8 +69,7 @@ namespace SoapApis.SoapApis
                 {
                     // Cancellation throws OperationCanceledException. A service fault shows up as
                     // an AggregateException when Result is read.
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.GetRoomAccountsResult;
@@ -92,8 +91,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.RoomSettlementResult;
@@ -113,8 +111,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.GetRoomInfoResult;
@@ -136,8 +133,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(task);
                     if (task.Result != null)
                     {
                         return task.Result.Body.PostToRoomResult;

@@ -104,8 +104,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response In Time");
+                    WaitForReply(task, "No Response In Time");
                     if (task.Result != null)
                     {
                         // The response is taken from a named property of the reply rather than
@@ -134,8 +133,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response In Time");
+                    WaitForReply(task, "No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.GetConfigInfoResponse;
@@ -162,8 +160,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response In Time");
+                    WaitForReply(task, "No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.OTA_ResRetrieveRS;
@@ -190,8 +187,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response In Time");
+                    WaitForReply(task, "No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.OTA_PingRS;
@@ -222,8 +218,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (task != null)
                 {
-                    if (!task.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response In Time");
+                    WaitForReply(task, "No Response In Time");
                     if (task.Result != null)
                     {
                         return task.Result.HTNG_ChargePostingRS;

@@ -65,8 +65,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result;
                     throw new Exception("No Response Result");
@@ -88,8 +87,7 @@ namespace SoapApis.SoapApis
                 _cancelToken.TryReset();
                 if (CallResult is not null)
                 {
-                    if (!CallResult.Wait(WaitTimeSpan, _cancelToken.Token))
-                        throw new TimeoutException("No Response");
+                    WaitForReply(CallResult);
                     if (CallResult.Result is not null)
                         return CallResult.Result;
                     throw new Exception("No Response Result");
