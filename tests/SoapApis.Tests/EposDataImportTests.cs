@@ -184,6 +184,11 @@ namespace SoapApis.Tests
             Assert.Equal(eNumStockTakerErrorCodes.eNoLocationsConfigured, data.m_eErrorCode);
             Assert.Equal(new[] { "a", "b" }, data.m_arrData);
             Assert.Equal(2, data.m_lCurrentEndBlock);
+            // An error reply for a bad token carries no data list, and its error code still reaches the caller.
+            Reply("StockTaker_GetData", new W.cGetStockTakerDataResult { m_eErrorCode = W.eNumStockTakerErrorCodes.eInvalidToken });
+            data = api.StockTaker_GetData("TOK-0", 1, false);
+            Assert.Equal(eNumStockTakerErrorCodes.eInvalidToken, data.m_eErrorCode);
+            Assert.Null(data.m_arrData);
 
             var calls = new (string Op, Func<cStockTaker_GetStockDataResult> Call)[]
             {
